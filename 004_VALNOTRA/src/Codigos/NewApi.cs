@@ -1,0 +1,48 @@
+using System.Net.Http.Json;
+using System.Text.Json;
+
+namespace VALNOTRA.Codigos
+{
+    public static class NewAPI
+    {
+        private static readonly HttpClient _httpClient = new HttpClient();
+
+        public static async Task<object> RequisicaoPostJsonAsync(string url, object body)
+        {
+            try
+            {
+                var response = await _httpClient.PostAsJsonAsync(url, body);
+                // Non-2xx throws HttpRequestException, caught below, so callers get null instead
+                // of an error.
+                response.EnsureSuccessStatusCode(); // Lança exceção se o código HTTP não indicar sucesso
+
+                // Reading as object yields a JsonElement, not a typed model; callers must inspect
+                // it themselves.
+                var responseData = await response.Content.ReadFromJsonAsync<object>();
+                return responseData; // Retorna o JSON da API
+            }
+            catch (HttpRequestException httpEx)
+            {
+                Console.WriteLine($"Erro na requisição: {httpEx.Message}");
+                return null;
+            }
+        }
+
+        public static async Task<object> RequisicaoGetAsync(string url)
+        {
+            try
+            {
+                var response = await _httpClient.GetAsync(url);
+                response.EnsureSuccessStatusCode();
+
+                var responseData = await response.Content.ReadFromJsonAsync<object>();
+                return responseData;
+            }
+            catch (HttpRequestException httpEx)
+            {
+                Console.WriteLine($"Erro na requisição: {httpEx.Message}");
+                return null;
+            }
+        }
+    }
+}

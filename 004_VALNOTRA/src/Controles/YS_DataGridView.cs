@@ -1,0 +1,9 @@
+namespace VALNOTRA.Controles
+{
+    /// <summary>
+    /// Subclass with no members of its own.
+    /// </summary>
+    public class YS_DataGridView : DataGridView
+    {
+    }
+}
