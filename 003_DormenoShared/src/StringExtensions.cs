@@ -44,6 +44,14 @@ namespace Dormeno.Shared
             return RemoveMaliciousChars(cleaned);
         }
 
+        /// <summary>
+        /// Keeps only the digits (CPF, CNPJ, postal codes); null stays null.
+        /// </summary>
+        public static string RemoverNaoNumericos(this string input)
+        {
+            return input == null ? null : Regex.Replace(input, @"\D", "");
+        }
+
         // Método privado auxiliar contra SQL Injection e Script XSS
         private static string RemoveMaliciousChars(string input)
         {
