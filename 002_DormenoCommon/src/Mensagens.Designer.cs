@@ -3064,5 +3064,59 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("YARD", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Recuperar Senha.
+        /// </summary>
+        public static string TituloEsqueciSenha {
+            get {
+                return ResourceManager.GetString("TituloEsqueciSenha", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Enviar.
+        /// </summary>
+        public static string BotaoEnviar {
+            get {
+                return ResourceManager.GetString("BotaoEnviar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Verificar.
+        /// </summary>
+        public static string BotaoVerificar {
+            get {
+                return ResourceManager.GetString("BotaoVerificar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Senha fraca.
+        /// </summary>
+        public static string NivelSenhaFraca {
+            get {
+                return ResourceManager.GetString("NivelSenhaFraca", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Senha média.
+        /// </summary>
+        public static string NivelSenhaMedia {
+            get {
+                return ResourceManager.GetString("NivelSenhaMedia", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Senha forte.
+        /// </summary>
+        public static string NivelSenhaForte {
+            get {
+                return ResourceManager.GetString("NivelSenhaForte", resourceCulture);
+            }
+        }
     }
 }

@@ -4,7 +4,7 @@ using Proj_Funcoes.Codigos;
 using VALNOTRA.Codigos;
 using System.Globalization;
 using System.Threading;
-using YS.Properties;
+using VALNOTRA.Properties;
 using Dormeno.Common;
 
 namespace VALNOTRA

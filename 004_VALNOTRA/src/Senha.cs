@@ -1,6 +1,5 @@
 using Dormeno.Common;
 using Dormeno.Shared;
-using ConexBD;
 using Dapper;
 using MySqlConnector;
 using Proj_Funcoes.Codigos;
@@ -20,7 +19,7 @@ using System.Windows.Forms;
 using VALNOTRA.Codigos;
 using VALNOTRA.Controles;
 using VALNOTRA.Formularios;
-using YS.Properties;
+using VALNOTRA.Properties;
 
 namespace VALNOTRA
 {

@@ -1,4 +1,6 @@
 // Stand-in back end: the in-memory data of the stand-in server, loaded from seed.json at start.
+using System.Security.Cryptography;
+using System.Text;
 using System.Text.Json;
 using Dormeno.Shared;
 
@@ -11,15 +13,31 @@ public class UsuarioSeed : Usuario
     public string TemaCorFonte { get; set; } = "#FFFFFF";
 }
 
+/// <summary>A password-reset token sent by e-mail, valid until expira.</summary>
+public class TokenRedefinicao
+{
+    public string token { get; set; } = "";
+    public int IDusuario { get; set; }
+    public DateTime expira { get; set; }
+}
+
 /// <summary>Everything the stand-in knows; every answer is computed from it.</summary>
 public class Dados
 {
     public List<UsuarioSeed> usuarios { get; set; } = new();
     public List<PaisItem> paises { get; set; } = new();
+    public List<TokenRedefinicao> tokensRedefinicao { get; set; } = new();
 
+    /// <summary>Passwords are kept only as hashes; the seed's plain ones are hashed on load.</summary>
     public static Dados Carregar(string caminho)
     {
         var opcoes = new JsonSerializerOptions(JsonSerializerDefaults.Web);
-        return JsonSerializer.Deserialize<Dados>(File.ReadAllText(caminho), opcoes) ?? new Dados();
+        var dados = JsonSerializer.Deserialize<Dados>(File.ReadAllText(caminho), opcoes) ?? new Dados();
+        foreach (var u in dados.usuarios)
+            u.passWD = Hash(u.passWD);
+        return dados;
     }
+
+    public static string Hash(string senha) =>
+        Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(senha ?? "")));
 }

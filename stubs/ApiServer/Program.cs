@@ -11,6 +11,8 @@ builder.Logging.SetMinimumLevel(LogLevel.Warning);
 var app = builder.Build();
 
 var dados = Dados.Carregar(Path.Combine(AppContext.BaseDirectory, "seed.json"));
+// E-mail is not sent: each message is written as a file in this folder.
+var outbox = builder.Configuration["Outbox"] ?? Path.Combine(AppContext.BaseDirectory, "outbox");
 var tokens = new ConcurrentDictionary<string, int>();
 object trava = new();
 
@@ -56,7 +58,7 @@ app.MapPost("/api/auth/login", (HttpContext ctx, LoginRequest pedido) =>
     UsuarioSeed? usuario;
     lock (trava)
         usuario = dados.usuarios.FirstOrDefault(u => string.Equals(u.email, pedido.Email?.Trim(), StringComparison.OrdinalIgnoreCase));
-    if (usuario == null || usuario.passWD != pedido.Senha)
+    if (usuario == null || usuario.passWD != Dados.Hash(pedido.Senha))
         return Results.Json(new LoginResponse { SenhaCorreta = false, MensagemErro = Texto(ctx, "ErroLoginInvalido") });
 
     var token = Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32));
@@ -74,6 +76,60 @@ app.MapPost("/api/auth/login", (HttpContext ctx, LoginRequest pedido) =>
         timezone_id = string.IsNullOrEmpty(usuario.timezone_id) ? pedido.FusoHorario : usuario.timezone_id,
         SenhaCorreta = true
     });
+});
+
+// Writes the message the back end would e-mail.
+void EnviarEmail(string para, string assunto, string corpo)
+{
+    Directory.CreateDirectory(outbox);
+    var arquivo = Path.Combine(outbox, $"{DateTime.UtcNow:yyyyMMddHHmmssfff}_{para}.txt");
+    File.WriteAllText(arquivo, $"Para: {para}\nAssunto: {assunto}\n\n{corpo}\n");
+}
+
+IResult Erro(HttpContext ctx, int status, string chave) =>
+    Results.Json(new { sucesso = false, mensagem = Texto(ctx, chave) }, statusCode: status);
+
+// Null when the token is usable, else the error to answer.
+IResult? ErroToken(HttpContext ctx, TokenRedefinicao? t, int statusInvalido) =>
+    t == null ? Erro(ctx, statusInvalido, "TokenInvalido")
+    : t.expira < DateTime.UtcNow ? Erro(ctx, statusInvalido == 404 ? 410 : statusInvalido, "ErroTokenExpiradoOuInvalido")
+    : null;
+
+// Password recovery: a 6-digit token valid for 15 minutes, sent to the account's e-mail.
+app.MapPost("/api/senha/recuperar", (HttpContext ctx, RecuperarSenha pedido) =>
+{
+    lock (trava)
+    {
+        var usuario = dados.usuarios.FirstOrDefault(u => string.Equals(u.email, pedido.Email?.Trim(), StringComparison.OrdinalIgnoreCase)
+            && u.cnpj.RemoverNaoNumericos() == pedido.Cnpj.RemoverNaoNumericos());
+        if (usuario == null) return Erro(ctx, 404, "UsuarioNaoIdentificado");
+        var token = new TokenRedefinicao { token = System.Security.Cryptography.RandomNumberGenerator.GetInt32(100000, 1000000).ToString(), IDusuario = usuario.ID, expira = DateTime.UtcNow.AddMinutes(15) };
+        dados.tokensRedefinicao.Add(token);
+        EnviarEmail(usuario.email, Texto(ctx, "EmailAssuntoRedefinir"), $"{Texto(ctx, "EmailSaudacao")}\n\n{Texto(ctx, "EmailCorpoTroca")}\n\n{token.token}");
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "MsgTokenRedefinicaoSenha") });
+    }
+});
+
+app.MapPost("/api/senha/verificartoken", (HttpContext ctx, VerificarToken pedido) =>
+{
+    lock (trava)
+        return ErroToken(ctx, dados.tokensRedefinicao.FirstOrDefault(t => t.token == pedido.Token?.Trim()), 404)
+            ?? Results.Json(new { sucesso = true, mensagem = Texto(ctx, "SucessoTokenVerificado") });
+});
+
+app.MapPut("/api/senha/redefinirsenha", (HttpContext ctx, RedefinirSenha pedido) =>
+{
+    lock (trava)
+    {
+        var t = dados.tokensRedefinicao.FirstOrDefault(x => x.token == pedido.token?.Trim());
+        var erro = ErroToken(ctx, t, 409);
+        if (erro != null) return erro;
+        if (pedido.Senha != pedido.ConfirmaSenha) return Erro(ctx, 409, "MsgSenhaNaoCoincide");
+        if (pedido.Senha.Length < 6) return Erro(ctx, 409, "MSGSENHAMINCARAC");
+        dados.usuarios.First(u => u.ID == t!.IDusuario).passWD = Dados.Hash(pedido.Senha);
+        dados.tokensRedefinicao.Remove(t!);
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "SucessoRedefinirSenha") });
+    }
 });
 
 app.Run();

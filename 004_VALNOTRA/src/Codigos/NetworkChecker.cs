@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Net.NetworkInformation;
 
 namespace VALNOTRA.Codigos
@@ -13,7 +14,7 @@ namespace VALNOTRA.Codigos
                     client.Timeout = TimeSpan.FromSeconds(30);
                     // HEAD asks only for headers, so no page body is downloaded; any non-2xx
                     // status counts as no connection.
-                    var request = new HttpRequestMessage(HttpMethod.Head, "https://www.google.com");
+                    var request = new HttpRequestMessage(HttpMethod.Head, ConfigurationManager.AppSettings["InternetCheckUrl"] ?? "https://www.google.com");
                     var response = await client.SendAsync(request);
                     return response.IsSuccessStatusCode;
                 }
@@ -58,7 +59,7 @@ namespace VALNOTRA.Codigos
         public static async Task<bool> VerificarConexaoInternetHttpAsync()
         {
             // Plain HTTP; this endpoint answers 204, which IsSuccessStatusCode accepts.
-            string url = "http://clients3.google.com/generate_204"; // URL conhecida para verificar a conectividade
+            string url = ConfigurationManager.AppSettings["InternetCheckUrl"] ?? "http://clients3.google.com/generate_204"; // URL conhecida para verificar a conectividade
 
             try
             {

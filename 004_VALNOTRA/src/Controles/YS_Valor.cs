@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using VALNOTRA.Codigos;
-using static VALNOTRA.Codigos.Biblioteca;
 
 namespace VALNOTRA.Controles
 {

@@ -10,7 +10,6 @@ using MySqlConnector;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using Proj_Funcoes.Codigos;
-using Project_DB.Funcoes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -24,8 +23,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using VALNOTRA.Codigos;
 using VALNOTRA.Controles;
-using YS.Properties;
-using static VALNOTRA.Formularios._Produtos.FrmPedido;
+using VALNOTRA.Properties;
 using Color = System.Drawing.Color;
 using Image = MigraDoc.DocumentObjectModel.Shapes.Image;
 

@@ -1,7 +1,6 @@
 using SkiaSharp;
 using System;
 using System.Windows.Forms;
-using VALNOTRA.Classes;
 using VALNOTRA.Controles;
 
 namespace VALNOTRA.Formularios

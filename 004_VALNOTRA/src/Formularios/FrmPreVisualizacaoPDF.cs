@@ -6,7 +6,7 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using VALNOTRA.Codigos;
-using YS.Properties;
+using VALNOTRA.Properties;
 
 namespace VALNOTRA.Formularios;
 /// <summary>

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using VALNOTRA.Services.Produto;
 
 namespace VALNOTRA.Formularios
 {

@@ -10,10 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using VALNOTRA.Codigos;
-using VALNOTRA.Codigos.Regras;
-using VALNOTRA.Formularios.Propostas;
 using VALNOTRA.Interfaces;
-using VALNOTRA.Manager;
 
 namespace VALNOTRA.Formularios
 {

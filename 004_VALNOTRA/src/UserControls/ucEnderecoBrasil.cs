@@ -4,11 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Dormeno.Common;
 using Dormeno.Shared;
-using VALNOTRA.Classes;
 using VALNOTRA.Codigos;
 using VALNOTRA.Controles;
 using VALNOTRA.Interfaces;
-using VALNOTRA.Methods;
 
 namespace VALNOTRA.UserControls
 {

@@ -1,4 +1,3 @@
-using Dormeno.Shared.DTO;       
 using Dormeno.Shared.Interfaces;
 
 namespace Proj_Funcoes.Codigos;

@@ -1,0 +1,30 @@
+using System.Configuration;
+using System.Net.Http.Headers;
+
+namespace VALNOTRA.Codigos
+{
+    /// <summary>
+    /// The HttpClient every form and service uses to reach the back end, with its base address and
+    /// the bearer token of the signed-in user.
+    /// </summary>
+    public static class ApiService
+    {
+        public static HttpClient Client { get; private set; }
+
+        /// <summary>
+        /// The ApiBaseUrl setting of the program's configuration, when present, wins over the
+        /// address given.
+        /// </summary>
+        public static void Initialize(string baseUrl)
+        {
+            string url = ConfigurationManager.AppSettings["ApiBaseUrl"];
+            if (string.IsNullOrWhiteSpace(url)) url = baseUrl;
+            Client = new HttpClient { BaseAddress = new Uri(url.EndsWith("/") ? url : url + "/") };
+        }
+
+        public static void SetAuthToken(string token)
+        {
+            Client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+        }
+    }
+}

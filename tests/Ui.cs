@@ -1,0 +1,98 @@
+using System.Configuration;
+using System.Globalization;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using VALNOTRA.Codigos;
+
+namespace Braritor.Tests;
+
+/// <summary>
+/// Runs the forms under test on one UI thread with a message loop, as the program does, closes
+/// every message box they show and keeps its text.
+/// </summary>
+public static class Ui
+{
+    private static readonly Control marshal;
+    public static readonly List<string> Mensagens = new();
+
+    static Ui()
+    {
+        // The user's system culture (Senha sends it as Accept-Language); it flows to the UI
+        // thread with each call.
+        CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("pt-BR");
+        Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+        Control? criado = null;
+        var pronto = new ManualResetEventSlim();
+        var thread = new Thread(() =>
+        {
+            criado = new Control();
+            _ = criado.Handle;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) => FecharCaixasDeMensagem();
+            timer.Start();
+            pronto.Set();
+            Application.Run();
+        }) { IsBackground = true };
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        pronto.Wait();
+        marshal = criado!;
+        Executar(() =>
+        {
+            VALNOTRA.ConfiguracaoLocal.Inicializar("BraritorTestes");
+            ApiService.Initialize("http://endereco.invalido/");
+        });
+    }
+
+    // Mono's message box is a Form; its text is in a private field.
+    private static void FecharCaixasDeMensagem()
+    {
+        foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+        {
+            if (!f.GetType().FullName!.Contains("MessageBox")) continue;
+            var campo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            lock (Mensagens) Mensagens.Add(campo?.GetValue(f) as string ?? f.Text);
+            f.Close();
+        }
+    }
+
+    public static void Executar(Action acao) => marshal.Invoke(acao);
+
+    public static T Executar<T>(Func<T> funcao) => (T)marshal.Invoke(funcao);
+
+    /// <summary>Waits, without blocking the UI thread, until the condition holds there.</summary>
+    public static void Esperar(Func<bool> condicao, int segundos = 15)
+    {
+        var limite = DateTime.Now.AddSeconds(segundos);
+        while (!Executar(condicao))
+        {
+            if (DateTime.Now > limite) throw new TimeoutException("condição não atingida");
+            Thread.Sleep(50);
+        }
+    }
+
+    /// <summary>Waits for the next message box and returns its text.</summary>
+    public static string EsperarMensagem(int antes)
+    {
+        Esperar(() => { lock (Mensagens) return Mensagens.Count > antes; });
+        lock (Mensagens) return Mensagens[antes];
+    }
+
+    public static int TotalMensagens { get { lock (Mensagens) return Mensagens.Count; } }
+
+    /// <summary>
+    /// Changes an appSettings value in memory for the rest of the run: Mono rebuilds AppSettings
+    /// on every read from the configuration it has loaded, so the value is changed there.
+    /// </summary>
+    public static void MudarConfiguracao(string chave, string valor)
+    {
+        var sistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static)!.GetValue(null);
+        ConfigurationManager.AppSettings.Get(chave);
+        var config = (Configuration)sistema.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(sistema);
+        config.AppSettings.Settings[chave].Value = valor;
+    }
+
+    public static T Controle<T>(Control raiz, string nome) where T : Control =>
+        (T)raiz.Controls.Find(nome, true).Single();
+}
