@@ -16,7 +16,7 @@ public class LoginTests
 {
     public const string Email = "ana@dormeno.test", Senha = "Senha@2024";
 
-    private static Senha Abrir()
+    public static Senha Abrir()
     {
         var f = Ui.Executar(() => { var s = new Senha(); s.Show(); return s; });
         Ui.Esperar(() => f.Visible);
@@ -30,18 +30,22 @@ public class LoginTests
         Ui.Controle<YS_ToggleButton>(f, "chkLembrar").Checked = lembrar;
     });
 
-    private static void Clicar(Form f, string botao) => Ui.Executar(() => Ui.Controle<Button>(f, botao).PerformClick());
+    public static void Clicar(Form f, string botao) => Ui.Executar(() => Ui.Controle<Button>(f, botao).PerformClick());
 
     private static void Fechar(Form f) => Ui.Executar(() => { if (!f.IsDisposed) f.Close(); });
 
     /// <summary>Signs in the seed user through the login form, as the program does.</summary>
-    public static void Entrar(bool lembrar = false)
+    public static void Entrar(bool lembrar = false) => Assert.Equal(DialogResult.OK, Entrar(Email, Senha, lembrar));
+
+    public static DialogResult Entrar(string email, string senha, bool lembrar = false)
     {
         var f = Abrir();
-        Preencher(f, Email, Senha, lembrar);
+        Preencher(f, email, senha, lembrar);
+        int antes = Ui.TotalMensagens;
         Clicar(f, "cmdOK");
-        Ui.Esperar(() => f.IsDisposed);
-        Assert.Equal(DialogResult.OK, f.DialogResult);
+        Ui.Esperar(() => f.IsDisposed || Ui.TotalMensagens > antes);
+        Fechar(f);
+        return f.DialogResult;
     }
 
     [Fact]

@@ -61,6 +61,17 @@ public static class Ui
 
     public static T Executar<T>(Func<T> funcao) => (T)marshal.Invoke(funcao);
 
+    /// <summary>Starts an action that opens a modal window, without waiting for it.</summary>
+    public static void Iniciar(Action acao) => marshal.BeginInvoke(acao);
+
+    /// <summary>Waits for a window of type T to be shown and returns it.</summary>
+    public static T EsperarJanela<T>() where T : Form
+    {
+        T? janela = null;
+        Esperar(() => (janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+        return janela!;
+    }
+
     /// <summary>Waits, without blocking the UI thread, until the condition holds there.</summary>
     public static void Esperar(Func<bool> condicao, int segundos = 15)
     {

@@ -1,0 +1,91 @@
+using System.IO;
+using System.Windows.Forms;
+using Dormeno.Common;
+using VALNOTRA.Controles;
+using VALNOTRA.Formularios;
+using Xunit;
+
+namespace Braritor.Tests;
+
+/// <summary>The account forms' jobs, against the stand-in server.</summary>
+public class ContaTests
+{
+    private static void Digitar(Form f, string campo, string texto) => Ui.Executar(() => Ui.Controle<Control>(f, campo).Text = texto);
+
+    /// <summary>The last e-mail the stand-in "sent" to the address.</summary>
+    public static string UltimoEmail(string email)
+    {
+        var pasta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, System.Configuration.ConfigurationManager.AppSettings["Outbox"]);
+        return File.ReadAllText(Directory.GetFiles(pasta, "*_" + email + ".txt").OrderBy(a => a).Last());
+    }
+
+    private static FrmEsqueciSenha AbrirEsqueciSenha()
+    {
+        var senha = LoginTests.Abrir();
+        Ui.Iniciar(() => Ui.Controle<Button>(senha, "cmdEsqueciSenha").PerformClick());
+        return Ui.EsperarJanela<FrmEsqueciSenha>();
+    }
+
+    private static string PedirToken(FrmEsqueciSenha f, string email, string cpfCnpj)
+    {
+        Digitar(f, "txtEmail", email);
+        Digitar(f, "txtCnpj", cpfCnpj);
+        int antes = Ui.TotalMensagens;
+        LoginTests.Clicar(f, "cmdEnviar");
+        return Ui.EsperarMensagem(antes);
+    }
+
+    [Fact]
+    public void ForgottenPassword_TokenByEmailThenResetThenSignInWithTheNewPassword()
+    {
+        var f = AbrirEsqueciSenha();
+        Assert.Equal(Mensagens.MsgTokenRedefinicaoSenha, PedirToken(f, "bruno@dormeno.test", "11.222.333/0001-81"));
+        string token = UltimoEmail("bruno@dormeno.test").Trim().Split('\n').Last().Trim();
+        Assert.Matches("^[0-9]{6}$", token);
+
+        Ui.Esperar(() => Ui.Controle<Button>(f, "cmdVerificar").Enabled);
+        Digitar(f, "txtToken", token);
+        Ui.Iniciar(() => Ui.Controle<Button>(f, "cmdVerificar").PerformClick());
+        var redefinir = Ui.EsperarJanela<FrmRedefinirSenha>();
+        Digitar(redefinir, "txtSenha", "Nova@2025x");
+        Digitar(redefinir, "txtSenha2", "Nova@2025x");
+        int antes = Ui.TotalMensagens;
+        LoginTests.Clicar(redefinir, "cmdRedefinirSenha");
+        Assert.Equal(Mensagens.SucessoRedefinirSenha, Ui.EsperarMensagem(antes));
+        Ui.Esperar(() => f.DialogResult == DialogResult.OK && !f.Visible);
+        Ui.Executar(() => Application.OpenForms.OfType<VALNOTRA.Senha>().ToList().ForEach(s => s.Close()));
+
+        Assert.Equal(DialogResult.OK, LoginTests.Entrar("bruno@dormeno.test", "Nova@2025x"));
+        Assert.NotEqual(DialogResult.OK, LoginTests.Entrar("bruno@dormeno.test", "Troca@2024"));
+        LoginTests.Entrar();
+    }
+
+    [Fact]
+    public void ForgottenPassword_RefusalsShowTheirMessages()
+    {
+        var f = AbrirEsqueciSenha();
+        Assert.Equal(Mensagens.UsuarioNaoIdentificado, PedirToken(f, "ninguem@dormeno.test", "52998224725"));
+        Assert.Equal(Mensagens.UsuarioNaoIdentificado, PedirToken(f, "ana@dormeno.test", "11222333000181"));
+        PedirToken(f, "ana@dormeno.test", "529.982.247-25");
+        Ui.Esperar(() => Ui.Controle<Button>(f, "cmdVerificar").Enabled);
+
+        foreach (var (token, esperado) in new[] { ("999999", Mensagens.TokenInvalido), ("123456", Mensagens.ErroTokenExpiradoOuInvalido) })
+        {
+            Digitar(f, "txtToken", token);
+            int antes = Ui.TotalMensagens;
+            LoginTests.Clicar(f, "cmdVerificar");
+            Assert.Equal(esperado, Ui.EsperarMensagem(antes));
+        }
+        Ui.Executar(() => Application.OpenForms.OfType<Form>().Where(x => x is FrmEsqueciSenha || x is VALNOTRA.Senha).ToList().ForEach(x => x.Close()));
+
+        // The reset form shows the server's refusal of a spent or expired token and stays open.
+        var redefinir = Ui.Executar(() => { var r = new FrmRedefinirSenha("123456"); r.Show(); return r; });
+        Digitar(redefinir, "txtSenha", "Outra@2025x");
+        Digitar(redefinir, "txtSenha2", "Outra@2025x");
+        int n = Ui.TotalMensagens;
+        LoginTests.Clicar(redefinir, "cmdRedefinirSenha");
+        Assert.Equal(Mensagens.ErroTokenExpiradoOuInvalido, Ui.EsperarMensagem(n));
+        Assert.False(Ui.Executar(() => redefinir.IsDisposed));
+        Ui.Executar(() => redefinir.Close());
+    }
+}
