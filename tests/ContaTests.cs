@@ -88,4 +88,55 @@ public class ContaTests
         Assert.False(Ui.Executar(() => redefinir.IsDisposed));
         Ui.Executar(() => redefinir.Close());
     }
+
+    // A CPF with valid check digits that no other run has used.
+    private static string NovoCpf()
+    {
+        var d = new Random().Next(100000000, 999999999).ToString().Select(c => c - '0').ToList();
+        for (int n = 9; n <= 10; n++)
+        {
+            int soma = 0;
+            for (int i = 0; i < n; i++) soma += d[i] * (n + 1 - i);
+            d.Add(soma % 11 < 2 ? 0 : 11 - soma % 11);
+        }
+        return string.Concat(d);
+    }
+
+    private static string Cadastrar(string email, string cpf, string senha)
+    {
+        var f = Ui.Executar(() => { var c = new FrmCadastrarNovoUser(true); c.Show(); return c; });
+        Ui.Esperar(() => Ui.Controle<ComboBox>(f, "cmbPais").Items.Count > 0);
+        Ui.Executar(() =>
+        {
+            Ui.Controle<ComboBox>(f, "cmbFJ").SelectedIndex = 0;
+            Ui.Controle<ComboBox>(f, "cmbPais").SelectedValue = "BR";
+            Ui.Controle<Control>(f, "txtNome").Text = "CARLA DIAS";
+            Ui.Controle<Control>(f, "txtApelido").Text = "Carla";
+            Ui.Controle<Control>(f, "txtCNPJ").Text = cpf;
+            Ui.Controle<Control>(f, "txtEmail").Text = email;
+            Ui.Controle<Control>(f, "txtSenha").Text = senha;
+            Ui.Controle<Control>(f, "txtSenha2").Text = senha;
+        });
+        Assert.Equal(1, Ui.Executar(() => Ui.Controle<ComboBox>(f, "cmbUnidadeMedida").SelectedValue));
+        int antes = Ui.TotalMensagens;
+        LoginTests.Clicar(f, "cmdGravar");
+        string mensagem = Ui.EsperarMensagem(antes);
+        Ui.Executar(() => f.Close());
+        return mensagem;
+    }
+
+    [Fact]
+    public void SignUp_StoresTheUserSendsActivationAndRefusesDuplicates()
+    {
+        string email = "carla" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@dormeno.test", cpf = NovoCpf();
+        Assert.Equal(Mensagens.MsgAtivacaoEmailEnviada, Cadastrar(email, cpf, "Carla#2025"));
+        Assert.Contains("CARLA DIAS", UltimoEmail(email));
+        Assert.Equal(DialogResult.OK, LoginTests.Entrar(email, "Carla#2025"));
+        Assert.Equal("CARLA DIAS", VALNOTRA.Codigos.FuncoesDK.vUsuario);
+        LoginTests.Entrar();
+
+        Assert.Equal(Mensagens.ErroEmailEmUso, Cadastrar(email, NovoCpf(), "Carla#2025"));
+        Assert.Equal(Mensagens.ErroCpfCnpjEmUso, Cadastrar("outra" + email, cpf, "Carla#2025"));
+        Assert.Equal(Mensagens.MsgSenhaFacil, Cadastrar("outra" + email, NovoCpf(), "senha123"));
+    }
 }

@@ -3118,5 +3118,32 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("NivelSenhaForte", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Pessoa Física.
+        /// </summary>
+        public static string TipoPessoaFisica {
+            get {
+                return ResourceManager.GetString("TipoPessoaFisica", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Pessoa Jurídica.
+        /// </summary>
+        public static string TipoPessoaJuridica {
+            get {
+                return ResourceManager.GetString("TipoPessoaJuridica", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a CPF/CNPJ já cadastrado..
+        /// </summary>
+        public static string ErroCpfCnpjEmUso {
+            get {
+                return ResourceManager.GetString("ErroCpfCnpjEmUso", resourceCulture);
+            }
+        }
     }
 }

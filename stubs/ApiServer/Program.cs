@@ -17,7 +17,8 @@ var tokens = new ConcurrentDictionary<string, int>();
 object trava = new();
 
 // Routes anyone may call; every other api/ route needs a bearer token from the login.
-string[] rotasPublicas = ["/api/auth/login", "/api/datahoraatual", "/api/salvar/user", "/api/senha/"];
+// The sign-up form also needs the country list before anyone is signed in.
+string[] rotasPublicas = ["/api/auth/login", "/api/datahoraatual", "/api/salvar/user", "/api/paises", "/api/senha/"];
 
 // Mensagens in the culture the client asks for in Accept-Language.
 string Texto(HttpContext ctx, string chave)
@@ -94,6 +95,27 @@ IResult? ErroToken(HttpContext ctx, TokenRedefinicao? t, int statusInvalido) =>
     t == null ? Erro(ctx, statusInvalido, "TokenInvalido")
     : t.expira < DateTime.UtcNow ? Erro(ctx, statusInvalido == 404 ? 410 : statusInvalido, "ErroTokenExpiradoOuInvalido")
     : null;
+
+app.MapGet("/api/paises", () => { lock (trava) return Results.Json(dados.paises); });
+
+// Sign-up: e-mail and CPF/CNPJ must be new; the password is stored as a hash and the
+// activation message goes to the outbox.
+app.MapPost("/api/salvar/user", (HttpContext ctx, UsuarioSeed novo) =>
+{
+    lock (trava)
+    {
+        if (dados.usuarios.Any(u => string.Equals(u.email, novo.email?.Trim(), StringComparison.OrdinalIgnoreCase)))
+            return Erro(ctx, 409, "ErroEmailEmUso");
+        if (!string.IsNullOrEmpty(novo.cnpj.RemoverNaoNumericos()) && dados.usuarios.Any(u => u.cnpj.RemoverNaoNumericos() == novo.cnpj.RemoverNaoNumericos()))
+            return Erro(ctx, 409, "ErroCpfCnpjEmUso");
+        novo.ID = dados.usuarios.Max(u => u.ID) + 1;
+        novo.email = novo.email.Trim().ToLowerInvariant();
+        novo.passWD = Dados.Hash(novo.passWD);
+        dados.usuarios.Add(novo);
+        EnviarEmail(novo.email, Texto(ctx, "EmailBotaoConfirmar"), $"{Texto(ctx, "EmailSaudacao")} {novo.nome}\n\n{Texto(ctx, "EmailBemVindo")}");
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "MsgAtivacaoEmailEnviada"), IDreg = novo.ID }, statusCode: 201);
+    }
+});
 
 // Password recovery: a 6-digit token valid for 15 minutes, sent to the account's e-mail.
 app.MapPost("/api/senha/recuperar", (HttpContext ctx, RecuperarSenha pedido) =>

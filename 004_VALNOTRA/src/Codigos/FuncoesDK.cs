@@ -1,5 +1,7 @@
 using System.Globalization;
+using System.Net.Http.Json;
 using Dormeno.Common;
+using Dormeno.Shared;
 
 namespace VALNOTRA.Codigos
 {
@@ -50,6 +52,80 @@ namespace VALNOTRA.Codigos
                 lblNivel.ForeColor = nivel == 0 ? Color.Red : nivel == 1 ? Color.DarkOrange : Color.Green;
             }
             return nivel;
+        }
+
+        /// <summary>
+        /// True for passwords anyone would guess: one repeated character, or a well-known word or
+        /// sequence.
+        /// </summary>
+        public static bool SenhaMuitoFacil(string senha)
+        {
+            string s = (senha ?? "").ToLowerInvariant();
+            string[] comuns = { "123456", "654321", "abcdef", "qwerty", "senha", "password", "admin", "111111", "000000" };
+            return s.Distinct().Count() <= 1 || comuns.Any(s.Contains);
+        }
+
+        /// <summary>
+        /// Sanitizes the text of every text box under the collection; password boxes are left as
+        /// typed.
+        /// </summary>
+        public static void SanitizeAllTextControls(Control.ControlCollection controles)
+        {
+            foreach (Control c in controles)
+            {
+                if (c is TextBox t && !t.UseSystemPasswordChar && t.PasswordChar == '\0')
+                    t.Text = t.Text.Sanitize();
+                if (c.HasChildren)
+                    SanitizeAllTextControls(c.Controls);
+            }
+        }
+
+        /// <summary>
+        /// Fills the combo with the countries of the API (GET api/paises), by name in the user's
+        /// language; the value is the two-letter ISO code.
+        /// </summary>
+        public static async Task CarregaComboPaisesAPI(ComboBox combo)
+        {
+            try
+            {
+                var paises = await ApiService.Client.GetFromJsonAsync<List<PaisItem>>("api/paises") ?? new List<PaisItem>();
+                combo.DisplayMember = nameof(PaisItem.NomeExibicao);
+                combo.ValueMember = nameof(PaisItem.ISO2);
+                combo.DataSource = paises.OrderBy(p => p.NomeExibicao).ToList();
+                combo.SelectedIndex = -1;
+            }
+            catch (HttpRequestException)
+            {
+                MessageBox.Show(Mensagens.ErroListaPaises, Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Natural and legal person, with the keys "F" and "J".
+        /// </summary>
+        public static void PreencherComboTipoPessoa(ComboBox combo)
+        {
+            combo.DisplayMember = nameof(ComboTipoPessoa.Descricao);
+            combo.ValueMember = nameof(ComboTipoPessoa.Chave);
+            combo.DataSource = new List<ComboTipoPessoa>
+            {
+                new ComboTipoPessoa { Chave = "F", Descricao = Mensagens.TipoPessoaFisica },
+                new ComboTipoPessoa { Chave = "J", Descricao = Mensagens.TipoPessoaJuridica }
+            };
+        }
+
+        /// <summary>
+        /// Systems of measurement: 1 metric, 2 imperial.
+        /// </summary>
+        public static void ConfigurarcmbUnidadesMedidas(ComboBox combo)
+        {
+            combo.DisplayMember = "Value";
+            combo.ValueMember = "Key";
+            combo.DataSource = new List<KeyValuePair<int, string>>
+            {
+                new KeyValuePair<int, string>(1, Mensagens.METRICO),
+                new KeyValuePair<int, string>(2, Mensagens.IMPERIAL)
+            };
         }
 
         /// <summary>

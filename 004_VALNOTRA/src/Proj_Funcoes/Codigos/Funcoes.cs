@@ -36,6 +36,14 @@ public static class Funcoes
             && DigitoVerificador(digitos, pesos2) == digitos[10] - '0';
     }
 
+    /// <summary>
+    /// A plain address check: something@domain.tld, without spaces.
+    /// </summary>
+    public static bool EmailValido(string email)
+    {
+        return !string.IsNullOrWhiteSpace(email) && System.Text.RegularExpressions.Regex.IsMatch(email.Trim(), @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
+    }
+
     // Modulo 11 over the first pesos.Length digits; a remainder below 2 gives 0.
     private static int DigitoVerificador(string digitos, int[] pesos)
     {
