@@ -139,4 +139,45 @@ public class ContaTests
         Assert.Equal(Mensagens.ErroCpfCnpjEmUso, Cadastrar("outra" + email, cpf, "Carla#2025"));
         Assert.Equal(Mensagens.MsgSenhaFacil, Cadastrar("outra" + email, NovoCpf(), "senha123"));
     }
+
+    private static string Clicar(Form f, string botao)
+    {
+        int antes = Ui.TotalMensagens;
+        LoginTests.Clicar(f, botao);
+        return Ui.EsperarMensagem(antes);
+    }
+
+    [Fact]
+    public void Profile_ShowsTheUserChangesEmailPasswordAndTheme()
+    {
+        Assert.Equal(DialogResult.OK, LoginTests.Entrar("dora@dormeno.test", "Dora@2024"));
+        var f = Ui.Executar(() => { var p = new FrmExibeCadastroUsuario(); p.Show(); return p; });
+        Ui.Esperar(() => Ui.Controle<Control>(f, "txtEmail").Text == "dora@dormeno.test");
+        Assert.Equal("Dora Mendes", Ui.Executar(() => Ui.Controle<Control>(f, "txtNome").Text));
+
+        Digitar(f, "txtNovoEmail", "dora.mendes@dormeno.test");
+        Digitar(f, "txtSenhaAtualEmail", "errada");
+        Assert.Equal(Mensagens.ErroSenhaAtualIncorreta, Clicar(f, "cmdAlterarEmail"));
+        Digitar(f, "txtSenhaAtualEmail", "Dora@2024");
+        Assert.Equal(Mensagens.MsgSucessoTrocaEmail, Clicar(f, "cmdAlterarEmail"));
+
+        Digitar(f, "txtSenhaAntiga", "errada");
+        Digitar(f, "txtNovaSenha", "Dora#2026x");
+        Digitar(f, "txtConfirmaSenha", "Dora#2026x");
+        Assert.Equal(Mensagens.ErroSenhaAtualIncorreta, Clicar(f, "cmdAlterarSenha"));
+        Digitar(f, "txtSenhaAntiga", "Dora@2024");
+        Assert.Equal(Mensagens.MsgSenhaAlterada, Clicar(f, "cmdAlterarSenha"));
+
+        Ui.Executar(() => { Ui.Controle<Panel>(f, "pnlCorFundo").BackColor = System.Drawing.Color.FromArgb(120, 20, 60); Ui.Controle<Panel>(f, "pnlCorFonte").BackColor = System.Drawing.Color.FromArgb(250, 240, 200); });
+        Assert.Equal(Mensagens.titTema, Clicar(f, "cmdSalvarTema"));
+        Assert.Equal(System.Drawing.Color.FromArgb(120, 20, 60).ToArgb(), VALNOTRA.TemaServico.CorCabecalho.ToArgb());
+        Ui.Executar(() => f.Close());
+
+        VALNOTRA.TemaServico.InicializarTema("", "", 0);
+        Assert.NotEqual(DialogResult.OK, LoginTests.Entrar("dora@dormeno.test", "Dora@2024"));
+        Assert.Equal(DialogResult.OK, LoginTests.Entrar("dora.mendes@dormeno.test", "Dora#2026x"));
+        Assert.Equal(System.Drawing.Color.FromArgb(120, 20, 60).ToArgb(), VALNOTRA.TemaServico.CorCabecalho.ToArgb());
+        Assert.Equal(System.Drawing.Color.FromArgb(250, 240, 200).ToArgb(), VALNOTRA.TemaServico.CorFonteCabecalho.ToArgb());
+        LoginTests.Entrar();
+    }
 }

@@ -3145,5 +3145,95 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("ErroCpfCnpjEmUso", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Meu Cadastro.
+        /// </summary>
+        public static string TituloPerfilUsuario {
+            get {
+                return ResourceManager.GetString("TituloPerfilUsuario", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Novo e-mail:.
+        /// </summary>
+        public static string LblNovoEmail {
+            get {
+                return ResourceManager.GetString("LblNovoEmail", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Senha atual:.
+        /// </summary>
+        public static string LblSenhaAtual {
+            get {
+                return ResourceManager.GetString("LblSenhaAtual", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Nova senha:.
+        /// </summary>
+        public static string LblNovaSenha {
+            get {
+                return ResourceManager.GetString("LblNovaSenha", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Confirme a nova senha:.
+        /// </summary>
+        public static string LblConfirmaSenha {
+            get {
+                return ResourceManager.GetString("LblConfirmaSenha", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Alterar e-mail.
+        /// </summary>
+        public static string BotaoAlterarEmail {
+            get {
+                return ResourceManager.GetString("BotaoAlterarEmail", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Alterar senha.
+        /// </summary>
+        public static string BotaoAlterarSenha {
+            get {
+                return ResourceManager.GetString("BotaoAlterarSenha", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Cor do cabeçalho.
+        /// </summary>
+        public static string LblCorFundo {
+            get {
+                return ResourceManager.GetString("LblCorFundo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Cor do texto.
+        /// </summary>
+        public static string LblCorFonte {
+            get {
+                return ResourceManager.GetString("LblCorFonte", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Salvar tema.
+        /// </summary>
+        public static string BotaoSalvarTema {
+            get {
+                return ResourceManager.GetString("BotaoSalvarTema", resourceCulture);
+            }
+        }
     }
 }

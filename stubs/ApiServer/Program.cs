@@ -117,6 +117,56 @@ app.MapPost("/api/salvar/user", (HttpContext ctx, UsuarioSeed novo) =>
     }
 });
 
+// The signed-in user's own account (the token says who).
+UsuarioSeed UsuarioDaSessao(HttpContext ctx) => dados.usuarios.First(u => u.ID == (int)ctx.Items["IDusuario"]!);
+
+app.MapGet("/api/usuario", (HttpContext ctx) =>
+{
+    lock (trava)
+    {
+        var u = UsuarioDaSessao(ctx);
+        return Results.Json(new Usuario { ID = u.ID, nome = u.nome, apelido = u.apelido, pais_ISO = u.pais_ISO, sistema_medida = u.sistema_medida,
+            f_j = u.f_j, cnpj = u.cnpj, email = u.email, timezone_id = u.timezone_id, telefone = u.telefone });
+    }
+});
+
+app.MapPut("/api/usuario/email", (HttpContext ctx, AlterarEmailRequest pedido) =>
+{
+    lock (trava)
+    {
+        var u = UsuarioDaSessao(ctx);
+        string novo = pedido.NovoEmail.SanitizeEmail()?.ToLowerInvariant() ?? "";
+        if (u.passWD != Dados.Hash(pedido.SenhaAtual)) return Erro(ctx, 409, "ErroSenhaAtualIncorreta");
+        if (novo == u.email) return Erro(ctx, 409, "ErroEmailIgualAtual");
+        if (dados.usuarios.Any(x => x.email == novo)) return Erro(ctx, 409, "ErroEmailEmUso");
+        u.email = novo;
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "MsgSucessoTrocaEmail") });
+    }
+});
+
+app.MapPut("/api/usuario/senha", (HttpContext ctx, AtualizarSenhaRequest pedido) =>
+{
+    lock (trava)
+    {
+        var u = UsuarioDaSessao(ctx);
+        if (u.passWD != Dados.Hash(pedido.SenhaAntiga)) return Erro(ctx, 409, "ErroSenhaAtualIncorreta");
+        if ((pedido.NovaSenha ?? "").Length < 6) return Erro(ctx, 409, "MSGSENHAMINCARAC");
+        u.passWD = Dados.Hash(pedido.NovaSenha);
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "MsgSenhaAlterada") });
+    }
+});
+
+app.MapPut("/api/usuario/tema", (HttpContext ctx, TemaRequest tema) =>
+{
+    lock (trava)
+    {
+        var u = UsuarioDaSessao(ctx);
+        u.TemaCorFundo = tema.TemaCorFundo;
+        u.TemaCorFonte = tema.TemaCorFonte;
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "titTema") });
+    }
+});
+
 // Password recovery: a 6-digit token valid for 15 minutes, sent to the account's e-mail.
 app.MapPost("/api/senha/recuperar", (HttpContext ctx, RecuperarSenha pedido) =>
 {
