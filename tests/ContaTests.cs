@@ -90,7 +90,7 @@ public class ContaTests
     }
 
     // A CPF with valid check digits that no other run has used.
-    private static string NovoCpf()
+    public static string NovoCpf()
     {
         var d = new Random().Next(100000000, 999999999).ToString().Select(c => c - '0').ToList();
         for (int n = 9; n <= 10; n++)

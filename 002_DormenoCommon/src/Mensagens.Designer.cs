@@ -3235,5 +3235,68 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("BotaoSalvarTema", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Localizar:.
+        /// </summary>
+        public static string LblLocalizar {
+            get {
+                return ResourceManager.GetString("LblLocalizar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Clientes.
+        /// </summary>
+        public static string TituloClientes {
+            get {
+                return ResourceManager.GetString("TituloClientes", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Fornecedores.
+        /// </summary>
+        public static string TituloFornecedores {
+            get {
+                return ResourceManager.GetString("TituloFornecedores", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Nome:.
+        /// </summary>
+        public static string LblNome {
+            get {
+                return ResourceManager.GetString("LblNome", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Novo Cliente.
+        /// </summary>
+        public static string TituloNovoCliente {
+            get {
+                return ResourceManager.GetString("TituloNovoCliente", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Gravar.
+        /// </summary>
+        public static string BotaoGravar {
+            get {
+                return ResourceManager.GetString("BotaoGravar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Tipo de pessoa:.
+        /// </summary>
+        public static string LblTipoPessoa {
+            get {
+                return ResourceManager.GetString("LblTipoPessoa", resourceCulture);
+            }
+        }
     }
 }

@@ -21,12 +21,27 @@ public class TokenRedefinicao
     public DateTime expira { get; set; }
 }
 
+/// <summary>A postal code the lookup knows: pais BR, US or ES.</summary>
+public class CepSeed
+{
+    public string pais { get; set; } = "BR";
+    public string cep { get; set; } = "";
+    public string logradouro { get; set; } = "";
+    public string bairro { get; set; } = "";
+    public string cidade { get; set; } = "";
+    public string estado { get; set; } = "";
+    public string uf { get; set; } = "";
+}
+
 /// <summary>Everything the stand-in knows; every answer is computed from it.</summary>
 public class Dados
 {
     public List<UsuarioSeed> usuarios { get; set; } = new();
     public List<PaisItem> paises { get; set; } = new();
     public List<TokenRedefinicao> tokensRedefinicao { get; set; } = new();
+    /// <summary>Clients and suppliers: tipoPessoa IDpessoa 0 is a client, 1 a supplier.</summary>
+    public List<Cliente> clientes { get; set; } = new();
+    public List<CepSeed> ceps { get; set; } = new();
 
     /// <summary>Passwords are kept only as hashes; the seed's plain ones are hashed on load.</summary>
     public static Dados Carregar(string caminho)

@@ -167,6 +167,84 @@ app.MapPut("/api/usuario/tema", (HttpContext ctx, TemaRequest tema) =>
     }
 });
 
+// Clients (person type 0) and suppliers (1).
+int TipoDaRota(string rota) => rota == "fornecedores" ? 1 : 0;
+bool TemTipo(Cliente c, int tipo) => c.tipoPessoa.Any(t => t.IDpessoa == tipo && t.inativo == 0);
+
+app.MapGet("/api/{rota:regex(^(clientes|fornecedores)$)}", (string rota) =>
+{
+    lock (trava)
+        return Results.Json(dados.clientes.Where(c => TemTipo(c, TipoDaRota(rota)))
+            .Select(c => System.Text.Json.JsonSerializer.Deserialize<PessoaLite>(System.Text.Json.JsonSerializer.Serialize(c))).ToList());
+});
+
+app.MapGet("/api/{rota:regex(^(clientes|fornecedores)$)}/{id:int}", (string rota, int id) =>
+{
+    lock (trava)
+    {
+        var c = dados.clientes.FirstOrDefault(x => x.ID == id && TemTipo(x, TipoDaRota(rota)));
+        return c == null ? Results.NotFound() : Results.Json(c);
+    }
+});
+
+// A new client; a CPF/CNPJ already registered is refused with what exists.
+app.MapPost("/api/clientes", (HttpContext ctx, Cliente novo) =>
+{
+    lock (trava)
+    {
+        string doc = novo.cnpj.RemoverNaoNumericos() ?? "";
+        var existente = doc == "" ? null : dados.clientes.FirstOrDefault(c => c.cnpj.RemoverNaoNumericos() == doc);
+        if (existente != null)
+            return Results.Json(new VerificacaoExistenciaCadPessoaResult { TemCadastro = true, TemPessoa = TemTipo(existente, 0), IdCliente = existente.ID }, statusCode: 409);
+        novo.ID = dados.clientes.Select(c => c.ID).DefaultIfEmpty().Max() + 1;
+        novo.data_alt = DateTime.UtcNow;
+        novo.tipoPessoa = [new TipoPessoa { ID = novo.ID * 10, IDcliente = novo.ID, IDpessoa = 0, data_cad = DateTime.UtcNow, user_cad = novo.user_alt }];
+        dados.clientes.Add(novo);
+        return Results.Json(novo, statusCode: 201);
+    }
+});
+
+// Gives a record a person type, once.
+app.MapPost("/api/tipopessoa", (TipoPessoa tipo) =>
+{
+    lock (trava)
+    {
+        var c = dados.clientes.FirstOrDefault(x => x.ID == tipo.IDcliente);
+        if (c == null) return Results.Json(new { iDreg = 0, sucesso = false, mensagem = "" }, statusCode: 404);
+        var atual = c.tipoPessoa.FirstOrDefault(t => t.IDpessoa == tipo.IDpessoa);
+        if (atual == null)
+        {
+            atual = new TipoPessoa { ID = c.tipoPessoa.Select(t => t.ID).DefaultIfEmpty(c.ID * 10).Max() + 1, IDcliente = c.ID, IDpessoa = tipo.IDpessoa, data_cad = DateTime.UtcNow, user_cad = tipo.user_cad };
+            c.tipoPessoa.Add(atual);
+        }
+        atual.inativo = 0;
+        return Results.Json(new { iDreg = atual.ID, sucesso = true, mensagem = "" });
+    }
+});
+
+// Postal-code lookup of BuscaCEP: Brazil's CEP service shape, and the zippopotam shape for
+// the US and Spain.
+app.MapGet("/ws/{cep}/json", (string cep) =>
+{
+    lock (trava)
+    {
+        var c = dados.ceps.FirstOrDefault(x => x.pais == "BR" && x.cep.RemoverNaoNumericos() == cep.RemoverNaoNumericos());
+        return c == null ? Results.Json(new { erro = true })
+            : Results.Json(new { cep = c.cep, logradouro = c.logradouro, complemento = "", bairro = c.bairro, localidade = c.cidade, uf = c.uf });
+    }
+});
+
+app.MapGet("/{pais:regex(^(us|es)$)}/{codigo}", (string pais, string codigo) =>
+{
+    lock (trava)
+    {
+        var c = dados.ceps.FirstOrDefault(x => x.pais.Equals(pais, StringComparison.OrdinalIgnoreCase) && x.cep == codigo);
+        if (c == null) return Results.Json(new { }, statusCode: 404);
+        var lugar = new Dictionary<string, string> { ["place name"] = c.cidade, ["state"] = c.estado, ["state abbreviation"] = c.uf };
+        return Results.Json(new Dictionary<string, object> { ["post code"] = c.cep, ["country abbreviation"] = pais.ToUpperInvariant(), ["places"] = new[] { lugar } });
+    }
+});
+
 // Password recovery: a 6-digit token valid for 15 minutes, sent to the account's e-mail.
 app.MapPost("/api/senha/recuperar", (HttpContext ctx, RecuperarSenha pedido) =>
 {

@@ -1,0 +1,117 @@
+using Dormeno.Common;
+
+namespace VALNOTRA.Formularios
+{
+    partial class FrmLocalizaReg
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.DataGridViewTextBoxColumn Coluna(string campo, string titulo, int largura)
+        {
+            return new System.Windows.Forms.DataGridViewTextBoxColumn { Name = campo, DataPropertyName = campo, HeaderText = titulo, Width = largura };
+        }
+
+        private void InitializeComponent()
+        {
+            lblTitulo = new VALNOTRA.Controles.YS_Label();
+            lblBusca = new VALNOTRA.Controles.YS_Label();
+            txtBusca = new VALNOTRA.Controles.YS_TextBox();
+            grdRegistros = new System.Windows.Forms.DataGridView();
+            cmdSair = new VALNOTRA.Controles.YS_Button();
+            HeaderPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)grdRegistros).BeginInit();
+            SuspendLayout();
+            // 
+            // HeaderPanel
+            // 
+            HeaderPanel.Controls.Add(lblTitulo);
+            HeaderPanel.Height = 60;
+            // 
+            // lblTitulo
+            // 
+            lblTitulo.AutoSize = true;
+            lblTitulo.FontePadrao = false;
+            lblTitulo.Font = new System.Drawing.Font("Segoe UI", 14F, System.Drawing.FontStyle.Bold);
+            lblTitulo.Location = new System.Drawing.Point(300, 14);
+            lblTitulo.Name = "lblTitulo";
+            // 
+            // lblBusca
+            // 
+            lblBusca.AutoSize = true;
+            lblBusca.Location = new System.Drawing.Point(16, 76);
+            lblBusca.Name = "lblBusca";
+            lblBusca.Text = Mensagens.LblLocalizar;
+            // 
+            // txtBusca
+            // 
+            txtBusca.Location = new System.Drawing.Point(100, 72);
+            txtBusca.Name = "txtBusca";
+            txtBusca.Size = new System.Drawing.Size(400, 23);
+            txtBusca.TabIndex = 0;
+            txtBusca.TextChanged += txtBusca_TextChanged;
+            // 
+            // grdRegistros
+            // 
+            grdRegistros.AllowUserToAddRows = false;
+            grdRegistros.AllowUserToDeleteRows = false;
+            grdRegistros.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            grdRegistros.Columns.AddRange(Coluna("ID", Mensagens.CODIGO, 70), Coluna("nome", Mensagens.LblNome.TrimEnd(':'), 260), Coluna("apelido", Mensagens.PessoaApelido.Trim().TrimEnd(':'), 150),
+                Coluna("cnpj", Mensagens.CPF_CNPJ, 150), Coluna("cidade", Mensagens.PessoaCidade, 130), Coluna("uf", "UF", 40));
+            grdRegistros.Location = new System.Drawing.Point(16, 106);
+            grdRegistros.MultiSelect = false;
+            grdRegistros.Name = "grdRegistros";
+            grdRegistros.ReadOnly = true;
+            grdRegistros.RowHeadersVisible = false;
+            grdRegistros.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            grdRegistros.Size = new System.Drawing.Size(818, 330);
+            grdRegistros.TabIndex = 1;
+            grdRegistros.CellDoubleClick += grdRegistros_CellDoubleClick;
+            grdRegistros.KeyDown += grdRegistros_KeyDown;
+            // 
+            // cmdSair
+            // 
+            cmdSair.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            cmdSair.BorderRadius = 7;
+            cmdSair.BorderSize = 2;
+            cmdSair.Location = new System.Drawing.Point(714, 446);
+            cmdSair.Name = "cmdSair";
+            cmdSair.Size = new System.Drawing.Size(120, 32);
+            cmdSair.TabIndex = 2;
+            cmdSair.Text = Mensagens.BotaoFechar;
+            cmdSair.Click += cmdSair_Click;
+            // 
+            // FrmLocalizaReg
+            // 
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            ClientSize = new System.Drawing.Size(850, 520);
+            Controls.Add(lblBusca);
+            Controls.Add(txtBusca);
+            Controls.Add(grdRegistros);
+            Controls.Add(cmdSair);
+            KeyPreview = true;
+            Name = "FrmLocalizaReg";
+            StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            Load += FrmLocalizaReg_Load;
+            HeaderPanel.ResumeLayout(false);
+            HeaderPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)grdRegistros).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
+        private VALNOTRA.Controles.YS_Label lblTitulo;
+        private VALNOTRA.Controles.YS_Label lblBusca;
+        private VALNOTRA.Controles.YS_TextBox txtBusca;
+        private System.Windows.Forms.DataGridView grdRegistros;
+        private VALNOTRA.Controles.YS_Button cmdSair;
+    }
+}
