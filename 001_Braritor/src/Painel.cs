@@ -222,6 +222,7 @@ namespace Braritor
             if (_formLocalizaProd == null || _formLocalizaProd.IsDisposed)
             {
                 _formLocalizaProd = new(tipoproduto, false);
+                _formLocalizaProd.ProdutoSelecionado += FormLocaliza_ProdutoSelecionado;
                 _formLocalizaProd.Owner = this;
                 _formLocalizaProd.Show();
             }

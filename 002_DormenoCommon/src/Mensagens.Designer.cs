@@ -3298,5 +3298,77 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("LblTipoPessoa", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Descrição.
+        /// </summary>
+        public static string LblDescricao {
+            get {
+                return ResourceManager.GetString("LblDescricao", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Custo unitário.
+        /// </summary>
+        public static string LblCustoUnitario {
+            get {
+                return ResourceManager.GetString("LblCustoUnitario", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Unid. equivalente.
+        /// </summary>
+        public static string LblUnidadeEquivalente {
+            get {
+                return ResourceManager.GetString("LblUnidadeEquivalente", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Custo aplicado.
+        /// </summary>
+        public static string LblCustoAplicado {
+            get {
+                return ResourceManager.GetString("LblCustoAplicado", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Tipo:.
+        /// </summary>
+        public static string LblTipoProduto {
+            get {
+                return ResourceManager.GetString("LblTipoProduto", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Código de barras já usado no produto: [nomeProduto].
+        /// </summary>
+        public static string ErroEanEmUso {
+            get {
+                return ResourceManager.GetString("ErroEanEmUso", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Seção.
+        /// </summary>
+        public static string LblSecao {
+            get {
+                return ResourceManager.GetString("LblSecao", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Preço de venda.
+        /// </summary>
+        public static string LblPrecoVenda {
+            get {
+                return ResourceManager.GetString("LblPrecoVenda", resourceCulture);
+            }
+        }
     }
 }

@@ -42,6 +42,14 @@ public class Dados
     /// <summary>Clients and suppliers: tipoPessoa IDpessoa 0 is a client, 1 a supplier.</summary>
     public List<Cliente> clientes { get; set; } = new();
     public List<CepSeed> ceps { get; set; } = new();
+    public List<Secao> secoes { get; set; } = new();
+    public List<UnidadeDTO> unidades { get; set; } = new();
+    /// <summary>Products of every type; Composicao holds the components of a composed one.</summary>
+    public List<Produto> produtos { get; set; } = new();
+    /// <summary>Stock movements: quantidade entering, qtdesaida leaving.</summary>
+    public List<Cardex> cardex { get; set; } = new();
+    /// <summary>The outside barcode table that the EAN lookup stands in for.</summary>
+    public List<ProdutoEanDto> eansExternos { get; set; } = new();
 
     /// <summary>Passwords are kept only as hashes; the seed's plain ones are hashed on load.</summary>
     public static Dados Carregar(string caminho)

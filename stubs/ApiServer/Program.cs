@@ -245,6 +245,143 @@ app.MapGet("/{pais:regex(^(us|es)$)}/{codigo}", (string pais, string codigo) =>
     }
 });
 
+// Products, sections, units.
+app.MapGet("/api/secao", () => { lock (trava) return Results.Json(dados.secoes); });
+app.MapGet("/api/unidades", () => { lock (trava) return Results.Json(dados.unidades); });
+
+ListaProduto Resumo(Produto p) => new ListaProduto { ID = p.ID, nomeproduto = p.nomeproduto, descricao_catalogo = p.descricao_catalogo, precovenda = p.precovenda,
+    vendabloq = p.vendabloq, imagem = p.imagem, nomesecao = dados.secoes.FirstOrDefault(s => s.ID == p.IDsecao)?.nomesecao };
+
+bool DoTipo(Produto p, string? tipos) => string.IsNullOrEmpty(tipos) || tipos.Split(',').Any(t => t.Trim().Equals(p.tipoproduto, StringComparison.OrdinalIgnoreCase));
+
+// Active products of the comma-separated types.
+app.MapGet("/api/produtos/geral", (string? tiposProduto) =>
+{
+    lock (trava) return Results.Json(dados.produtos.Where(p => p.inativo == 0 && DoTipo(p, tiposProduto)).OrderBy(p => p.nomeproduto).Select(Resumo).ToList());
+});
+
+app.MapGet("/api/produtos/resumido/{id:int}", (int id, string? tiposProduto) =>
+{
+    lock (trava)
+    {
+        var p = dados.produtos.FirstOrDefault(x => x.ID == id && DoTipo(x, tiposProduto));
+        return p == null ? Results.NotFound() : Results.Json(Resumo(p));
+    }
+});
+
+// The product with supplier name and composition names filled in.
+app.MapGet("/api/produtos/detalhado/{id:int}", (int id) =>
+{
+    lock (trava)
+    {
+        var p = dados.produtos.FirstOrDefault(x => x.ID == id);
+        if (p == null) return Results.NotFound();
+        p.nomefornec = dados.clientes.FirstOrDefault(c => c.ID == p.IDfornec)?.nome;
+        foreach (var item in p.Composicao)
+        {
+            var comp = dados.produtos.FirstOrDefault(x => x.ID == item.IDprod);
+            item.IDprod_pai = p.ID;
+            item.nome_componente = comp?.nomeproduto ?? item.nome_componente;
+            item.nomeproduto = item.nome_componente;
+        }
+        return Results.Json(p);
+    }
+});
+
+app.MapGet("/api/produtos/{id:int}/composicao", (int id) =>
+{
+    lock (trava) return Results.Json(dados.produtos.FirstOrDefault(x => x.ID == id)?.Composicao ?? new List<ComposicaoItem>());
+});
+
+app.MapGet("/api/produtos/{id:int}/ehcomposto", (int id) =>
+{
+    lock (trava) return Results.Text(dados.produtos.Any(x => x.ID == id && x.Composicao.Count > 0) ? "1" : "0");
+});
+
+app.MapGet("/api/produtos/{id:int}/custototalproduto", (int id) =>
+{
+    lock (trava)
+    {
+        var p = dados.produtos.FirstOrDefault(x => x.ID == id);
+        if (p == null) return Results.NotFound();
+        decimal custo = p.Composicao.Count > 0 ? p.Composicao.Sum(c => c.custo_componente ?? 0) : p.precocusto ?? 0;
+        return Results.Text(custo.ToString(CultureInfo.InvariantCulture));
+    }
+});
+
+// Saves a product: POST creates it, PUT replaces it; the answer carries its ID.
+IResult GravarProduto(Produto p, int? id)
+{
+    lock (trava)
+    {
+        var atual = id == null ? null : dados.produtos.FirstOrDefault(x => x.ID == id);
+        if (id != null && atual == null) return Results.NotFound();
+        p.ID = atual?.ID ?? dados.produtos.Select(x => x.ID).DefaultIfEmpty().Max() + 1;
+        p.data_cad = atual?.data_cad ?? DateTime.UtcNow;
+        p.data_alt = DateTime.UtcNow;
+        int n = 1;
+        foreach (var item in p.Composicao) { item.IDprod_pai = p.ID; item.ID = p.ID * 1000 + n++; }
+        p.ehcomposto = p.Composicao.Count > 0 ? 1 : 0;
+        if (atual != null) dados.produtos.Remove(atual);
+        dados.produtos.Add(p);
+        return Results.Json(new { sucesso = true, mensagem = "", IDreg = p.ID }, statusCode: atual == null ? 201 : 200);
+    }
+}
+app.MapPost("/api/produtos", (Produto p) => GravarProduto(p, null));
+app.MapPut("/api/produtos/{id:int}", (int id, Produto p) => GravarProduto(p, id));
+
+// Another product with this EAN.
+app.MapGet("/api/produtos/consultar-ean/{ean}", (string ean) =>
+{
+    lock (trava)
+    {
+        var p = dados.produtos.FirstOrDefault(x => x.ean == ean);
+        return p == null ? Results.NotFound() : Results.Json(new ProdutoEanDto { Ean = ean, Nome = p.nomeproduto, Marca = p.marca });
+    }
+});
+
+app.MapGet("/api/produtos/consultar-eanexterno/{ean}", (string ean) =>
+{
+    lock (trava)
+    {
+        var p = dados.eansExternos.FirstOrDefault(x => x.Ean == ean);
+        return p == null ? Results.NotFound() : Results.Json(p);
+    }
+});
+
+// Stock: balance = entries less exits; in packages, divided by the package size.
+app.MapGet("/api/cardex/saldos/{id:int}", (int id) =>
+{
+    lock (trava)
+    {
+        var movimentos = dados.cardex.Where(c => c.IDproduto == id).ToList();
+        if (movimentos.Count == 0) return Results.NotFound();
+        decimal saldo = movimentos.Sum(c => (c.quantidade ?? 0) - (c.qtdesaida ?? 0));
+        decimal emb = dados.produtos.FirstOrDefault(p => p.ID == id)?.qtdeembalagem ?? 0;
+        return Results.Json(new SaldosEstoque { SaldoPadrao = saldo, SaldoPorEmbalagem = emb > 0 ? Math.Round(saldo / emb, 4) : saldo });
+    }
+});
+
+// Adjustment to a new total: the difference is recorded as an entry or an exit.
+app.MapPost("/api/cardex/ajuste", (HttpContext ctx, AjusteEstoqueRequest ajuste) =>
+{
+    lock (trava)
+    {
+        if (!dados.produtos.Any(p => p.ID == ajuste.IDproduto)) return Results.NotFound();
+        decimal saldo = dados.cardex.Where(c => c.IDproduto == ajuste.IDproduto).Sum(c => (c.quantidade ?? 0) - (c.qtdesaida ?? 0));
+        decimal diferenca = ajuste.NovaQuantidadeTotal - saldo;
+        var mov = new Cardex
+        {
+            ID = dados.cardex.Select(c => c.ID).DefaultIfEmpty().Max() + 1, IDproduto = ajuste.IDproduto, tipomov = diferenca >= 0 ? 1 : 2, datamov = DateTime.UtcNow,
+            quantidade = diferenca > 0 ? diferenca : 0, qtdesaida = diferenca < 0 ? -diferenca : 0, saldo = ajuste.NovaQuantidadeTotal,
+            solicitante = ajuste.Solicitante, origemsolic = ajuste.OrigSolic, refsolic = ajuste.RefSolic, unidadeemb = ajuste.UnidadeMovimento,
+            usuario = UsuarioDaSessao(ctx).nome
+        };
+        dados.cardex.Add(mov);
+        return Results.Json(new { sucesso = true, mensagem = "", IDreg = mov.ID });
+    }
+});
+
 // Password recovery: a 6-digit token valid for 15 minutes, sent to the account's e-mail.
 app.MapPost("/api/senha/recuperar", (HttpContext ctx, RecuperarSenha pedido) =>
 {

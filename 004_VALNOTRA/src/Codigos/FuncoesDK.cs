@@ -2,6 +2,7 @@ using System.Globalization;
 using System.Net.Http.Json;
 using Dormeno.Common;
 using Dormeno.Shared;
+using VALNOTRA.Controles;
 
 namespace VALNOTRA.Codigos
 {
@@ -126,6 +127,121 @@ namespace VALNOTRA.Codigos
                 new KeyValuePair<int, string>(1, Mensagens.METRICO),
                 new KeyValuePair<int, string>(2, Mensagens.IMPERIAL)
             };
+        }
+
+        /// <summary>
+        /// The product types, as the API names them.
+        /// </summary>
+        public static List<string> ListaTipoProduto()
+        {
+            return Enum.GetNames(typeof(VALNOTRA.Enums.TipoProduto)).Where(t => t != nameof(VALNOTRA.Enums.TipoProduto.INDEFINIDO)).ToList();
+        }
+
+        /// <summary>
+        /// Fills the combo with the units of measure of the API (GET api/unidades). With a unit
+        /// given, only the units that measure the same thing, and the equivalent unit, are listed.
+        /// </summary>
+        public static async Task ConfigurarComboUnidades(ComboBox combo, string unidadePadrao, string unidadeEquiv)
+        {
+            var unidades = await ApiService.Client.GetFromJsonAsync<List<UnidadeDTO>>("api/unidades") ?? new List<UnidadeDTO>();
+            string mede = unidades.FirstOrDefault(u => u.Chave == unidadePadrao)?.OqueMede;
+            combo.DisplayMember = nameof(UnidadeDTO.Descricao);
+            combo.ValueMember = nameof(UnidadeDTO.Chave);
+            combo.DataSource = unidades.Where(u => string.IsNullOrEmpty(unidadePadrao) || u.OqueMede == mede || u.Chave == unidadeEquiv).ToList();
+            if (!string.IsNullOrEmpty(unidadePadrao)) combo.SelectedValue = unidadePadrao;
+            else combo.SelectedIndex = -1;
+        }
+
+        /// <summary>
+        /// Empties every field under the container: text, numbers (zero), combos, check boxes.
+        /// </summary>
+        public static void LimparContoles(Control container)
+        {
+            foreach (Control c in container.Controls)
+            {
+                switch (c)
+                {
+                    case YS_Numericos num: num.MyDec = 0; break;
+                    case TextBoxBase t: t.Text = ""; break;
+                    case ComboBox cmb: cmb.SelectedIndex = -1; if (cmb.DropDownStyle != ComboBoxStyle.DropDownList) cmb.Text = ""; break;
+                    case CheckBox chk: chk.Checked = false; break;
+                }
+                if (c.HasChildren && c is not DataGridView)
+                    LimparContoles(c);
+            }
+        }
+
+        /// <summary>
+        /// Puts the window's buttons in editing state (Gravar and Cancelar enabled) or in browsing
+        /// state (Novo, Alterar and Pesquisar enabled).
+        /// </summary>
+        public static void HabilitaBotoes(bool editando, Control janela)
+        {
+            foreach (string nome in new[] { "cmdGravar", "cmdCancelar" })
+                foreach (Control c in janela.Controls.Find(nome, true)) c.Enabled = editando;
+            foreach (string nome in new[] { "cmdNovo", "cmdAlterar", "cmdPesquisar" })
+                foreach (Control c in janela.Controls.Find(nome, true)) c.Enabled = !editando;
+        }
+
+        /// <summary>
+        /// Sums the grid column into total (N2) and, when qtd is given, counts the rows into it.
+        /// </summary>
+        public static void SomaItensGrid(DataGridView grid, string coluna, TextBox total, TextBox qtd)
+        {
+            decimal soma = 0;
+            int linhas = 0;
+            foreach (DataGridViewRow linha in grid.Rows)
+            {
+                if (linha.IsNewRow) continue;
+                linhas++;
+                if (decimal.TryParse(Convert.ToString(linha.Cells[coluna].Value), out decimal valor)) soma += valor;
+            }
+            total.Text = soma.ToString("N2");
+            if (qtd != null) qtd.Text = linhas.ToString();
+        }
+
+        /// <summary>
+        /// Writes the grid's visible columns, with their headers, to an Excel file in the user's
+        /// documents (Braritor folder), opens it where the system can, and returns its path.
+        /// </summary>
+        public static string ExportDataGridViewToExcelV2(DataGridView grid, string nomeArquivo)
+        {
+            var colunas = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            string pasta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Braritor");
+            Directory.CreateDirectory(pasta);
+            string caminho = Path.Combine(pasta, $"{nomeArquivo}_{DateTime.Now:yyyyMMdd_HHmmss}.xlsx");
+            using (var planilha = new ClosedXML.Excel.XLWorkbook())
+            {
+                var aba = planilha.Worksheets.Add(nomeArquivo.Length > 31 ? nomeArquivo.Substring(0, 31) : nomeArquivo);
+                for (int c = 0; c < colunas.Count; c++)
+                    aba.Cell(1, c + 1).Value = colunas[c].HeaderText;
+                int l = 2;
+                foreach (DataGridViewRow linha in grid.Rows)
+                {
+                    if (linha.IsNewRow) continue;
+                    for (int c = 0; c < colunas.Count; c++)
+                    {
+                        object valor = linha.Cells[colunas[c].Index].Value;
+                        var celula = aba.Cell(l, c + 1);
+                        switch (valor)
+                        {
+                            case null: break;
+                            case decimal d: celula.Value = d; break;
+                            case int i: celula.Value = i; break;
+                            case double db: celula.Value = db; break;
+                            case DateTime dt: celula.Value = dt; break;
+                            default: celula.Value = Convert.ToString(valor); break;
+                        }
+                    }
+                    l++;
+                }
+                aba.Row(1).Style.Font.Bold = true;
+                aba.Columns().AdjustToContents();
+                planilha.SaveAs(caminho);
+            }
+            try { System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(caminho) { UseShellExecute = true }); }
+            catch (Exception) { }
+            return caminho;
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using Dormeno.Common;
 using Dormeno.Shared;
 using Dapper;
+using System.Net.Http.Json;
 
 using System;
 using System.Collections.Generic;
@@ -16,6 +17,471 @@ namespace VALNOTRA.Formularios
 {
     public partial class FrmProduto : VALNOTRA.Controles.FrmBaseNew, IProdutoEditForm
     {
+        #region CADASTRO: abrir, novo, alterar, gravar
+
+        public event Action<Produto> ProdutoAdicionado;
+        public Produto ProdutoCriadoComSucesso { get; private set; }
+        /// <summary>The saved product as the lists show it (FrmCatalogo puts it back in its grid).</summary>
+        public ListaProduto ProdutoFormatado { get; private set; }
+
+        private bool _gravacaoBemSucedida;
+        private int _produtoId;
+
+        /// <summary>
+        /// Opens the product with that ID; 0 opens an empty product to be created.
+        /// </summary>
+        public FrmProduto(int id)
+        {
+            InitializeComponent();
+            // The grid learns the item's columns when it is bound, so the source is typed first.
+            grdComposicao.DataSource = null;
+            bindingSourceComposicao.DataSource = typeof(ComposicaoItem);
+            grdComposicao.DataSource = bindingSourceComposicao;
+            _produtoId = id;
+            vNovo = id == 0;
+            ucAddComp.txtIDprodutoCOMP.Leave += txtIDprodutoCOMP_Leave;
+            ucAddComp.txtQtdeCOMP.Enter += txtQtdeCOMP_Enter;
+            ucAddComp.txtQtdeCOMP.TextChanged += (s, e) => CalculaVlrAplicComp();
+            ucAddComp.cmbUnidadeCOMP.SelectedIndexChanged += (s, e) => CalculaVlrAplicComp();
+            NomesControlesIgnorados.UnionWith(new[] { "txtID", "txtData_cad", "txtData_alt", "txtestoqueatual", "txtestoqueatualpormedida",
+                "txtValorTTgrid", "txtQtdeItensGrid", "txtcustofinal", "txtValoresTotais", "txtNomeFornecedor" });
+            AnexarEventosDeAlteracaoParaControles(this);
+        }
+
+        protected override bool IdEhValido() => txtID.MyDec > 0;
+
+        protected override void ExecutarAcaoAlterar()
+        {
+            if (!vNovo) FazAltera();
+        }
+
+        private async void FrmProduto_Load(object sender, EventArgs e)
+        {
+            grdComposicao.AutoGenerateColumns = false;
+            FuncoesDK.CentralizarControleHorizontalmente(this, flowLayoutPanel1);
+            _isLoading = true;
+            try
+            {
+                // The designer sorts these combos; a bound combo is sorted through its list instead.
+                cmbTipoProduto.Sorted = cmbNomeSecao.Sorted = false;
+                var tipos = FuncoesDK.ListaTipoProduto().Select(t => new { Chave = t, Descricao = Mensagens.ResourceManager.GetString(t) ?? t }).OrderBy(t => t.Descricao).ToList();
+                cmbTipoProduto.DisplayMember = ucAddComp.txtTipoProduto.DisplayMember = "Descricao";
+                cmbTipoProduto.ValueMember = ucAddComp.txtTipoProduto.ValueMember = "Chave";
+                cmbTipoProduto.DataSource = tipos;
+                ucAddComp.txtTipoProduto.DataSource = tipos.ToList();
+                cmbTipoEmbalagem.DataSource = new[] { "CAIXA", "PACOTE", "SACO", "POTE", "LATA", "FRASCO", "GARRAFA", "COPO", "BANDEJA", "SACHE", "CARTUCHO", "A_GRANEL" }
+                    .Select(t => new { Chave = t, Descricao = Mensagens.ResourceManager.GetString(t) ?? t }).ToList();
+                cmbTipoEmbalagem.DisplayMember = "Descricao";
+                cmbTipoEmbalagem.ValueMember = "Chave";
+                await FuncoesDK.ConfigurarComboUnidades(cmbUnidade, null, null);
+                await FuncoesDK.ConfigurarComboUnidades(cmbUnidadeEquiv, null, null);
+                var secoes = await ApiService.Client.GetFromJsonAsync<List<Secao>>("api/secao") ?? new List<Secao>();
+                cmbNomeSecao.DisplayMember = "nomesecao";
+                cmbNomeSecao.ValueMember = "ID";
+                cmbNomeSecao.DataSource = secoes.OrderBy(s => s.nomesecao).Select(s => new { ID = s.ID.ToString(), s.nomesecao }).ToList();
+            }
+            catch (HttpRequestException)
+            {
+                MessageBox.Show(Mensagens.ErroConexao, Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                _isLoading = false;
+            }
+            if (_produtoId > 0)
+                await CarregaTela(_produtoId);
+            else
+                LimparTela();
+            ucAddComp.Enabled = grpBotoes.Enabled = false;
+            FuncoesDK.HabilitaBotoes(vNovo, this);
+        }
+
+        private void FrmProduto_Activated(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Shows the saved product: its fields by AccessibleName, image, composition and stock.
+        /// </summary>
+        private async Task CarregaTela(int id)
+        {
+            _isLoading = true;
+            try
+            {
+                var (encontrado, produto) = await ProdutoService.CarregarProdutoComSaldoAsync(this, id, pictureBox, txtestoqueatual, txtestoqueatualpormedida, bindingSourceComposicao);
+                if (!encontrado)
+                {
+                    MessageBox.Show(Mensagens.PRODUTO + " " + Mensagens.ErroNaoEncontrado, Mensagens.TituloAtencao, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                _produtoId = produto.ID;
+                lblNomeProduto.Text = produto.nomeproduto;
+                lblEstoqueAtualUnid.Text = produto.unidade;
+                FuncoesDK.SomaItensGrid(grdComposicao, "custo_componente", txtValorTTgrid, txtQtdeItensGrid);
+                SomaCategorianoGrid();
+                TotalizaCustos_Valores();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                _isLoading = false;
+            }
+            vNovo = vAltera = false;
+            FuncoesDK.HabilitaBotoes(false, this);
+        }
+
+        private void LimparTela()
+        {
+            _isLoading = true;
+            FuncoesDK.LimparContoles(this);
+            pictureBox.Image = null;
+            bindingSourceComposicao.DataSource = new BindingList<ComposicaoItem>();
+            lblNomeProduto.Text = "";
+            _isLoading = false;
+        }
+
+        private void FazAltera()
+        {
+            vAltera = true;
+            FuncoesDK.HabilitaBotoes(vAltera, this);
+            vNovo = false;
+        }
+
+        private void cmdNovo_Click(object sender, EventArgs e)
+        {
+            vNovo = true;
+            vAltera = false;
+            _produtoId = 0;
+            LimparTela();
+            FuncoesDK.HabilitaBotoes(vNovo, this);
+            cmbTipoProduto.Focus();
+        }
+
+        private void cmdAlterar_Click(object sender, EventArgs e)
+        {
+            if (IdEhValido()) FazAltera();
+        }
+
+        private async void cmdCancelar_Click(object sender, EventArgs e)
+        {
+            if (_produtoId > 0)
+                await CarregaTela(_produtoId);
+            else
+                LimparTela();
+            vNovo = vAltera = false;
+            FuncoesDK.HabilitaBotoes(false, this);
+        }
+
+        private async void cmdGravar_Click(object sender, EventArgs e)
+        {
+            await SalvarDados();
+        }
+
+        private void cmdSair_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Sends the product with its image and composition: POST for a new one, PUT for one
+        /// already saved. True when the back end took it.
+        /// </summary>
+        private async Task<bool> SalvarDados()
+        {
+            if (!ValidadorUI.ValidarControles(txtNomeProduto, cmbTipoProduto, cmbUnidade))
+            {
+                MessageBox.Show(Mensagens.MsgCamposObrig, Mensagens.TituloAtencao, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            var produto = FrmMapeamento.MapearControlesParaObjeto<Produto>(this);
+            produto.ID = _produtoId;
+            produto.precocusto = txtcustofinal.MyDec;
+            produto.imagem = ImageToByteArray(pictureBox.Image);
+            produto.Composicao = (bindingSourceComposicao.DataSource as IEnumerable<ComposicaoItem>)?.ToList() ?? new List<ComposicaoItem>();
+            produto.ehcomposto = produto.Composicao.Count > 0 ? 1 : 0;
+            if (vNovo) produto.user_cad = FuncoesDK.vUsuario; else produto.user_alt = FuncoesDK.vUsuario;
+            try
+            {
+                var resposta = vNovo
+                    ? await ApiService.Client.PostAsJsonAsync("api/produtos", produto)
+                    : await ApiService.Client.PutAsJsonAsync($"api/produtos/{produto.ID}", produto);
+                if (!resposta.IsSuccessStatusCode)
+                {
+                    MessageBox.Show($"{Mensagens.MsgErroServidor} {(int)resposta.StatusCode}", Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+                var gravado = await resposta.Content.ReadFromJsonAsync<RespostaApi>();
+                bool eraNovo = vNovo;
+                produto.ID = _produtoId = gravado.IDreg;
+                txtID.Text = produto.ID.ToString();
+                lblNomeProduto.Text = produto.nomeproduto;
+                _gravacaoBemSucedida = true;
+                ProdutoCriadoComSucesso = produto;
+                ProdutoFormatado = new ListaProduto
+                {
+                    ID = produto.ID, nomeproduto = produto.nomeproduto, descricao_catalogo = produto.descricao_catalogo,
+                    nomesecao = cmbNomeSecao.Text, precovenda = produto.precovenda, vendabloq = produto.vendabloq, imagem = produto.imagem
+                };
+                vNovo = vAltera = false;
+                FuncoesDK.HabilitaBotoes(false, this);
+                if (eraNovo) ProdutoAdicionado?.Invoke(produto);
+                MessageBox.Show(Mensagens.SucessoSalvar, Mensagens.TituloMensagem, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return true;
+            }
+            catch (HttpRequestException)
+            {
+                MessageBox.Show(Mensagens.ErroConexao, Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        private async void cmdPesquisar_Click(object sender, EventArgs e)
+        {
+            var tipo = Enum.TryParse(Convert.ToString(cmbTipoProduto.SelectedValue), out VALNOTRA.Enums.TipoProduto t) ? t : VALNOTRA.Enums.TipoProduto.PRODUTO;
+            using (var f = new FrmLocalizaProd(tipo, true) { Modo = FrmLocalizaProd.ModoLocalizaProd.Documento })
+            {
+                if (f.ShowDialog(this) == DialogResult.OK && f.ProdutoResultado != null)
+                    await CarregaTela(f.ProdutoResultado.ID);
+            }
+        }
+
+        private void cmdBuscaFornec_Click(object sender, EventArgs e)
+        {
+            if (!vNovo && !vAltera) FazAltera();
+            using (var f = new FrmLocalizaReg("fornecedores") { Modo = FrmLocalizaReg.ModoLocaliza.Documento })
+            {
+                if (f.ShowDialog(this) == DialogResult.OK)
+                {
+                    txtIDfornec.Text = f.ClienteIdSelecionado.ToString();
+                    txtNomeFornecedor.Text = f.ClienteNomeSelecionado;
+                }
+            }
+        }
+
+        #endregion
+
+        #region PREÇOS: embalagem, decoração, outros custos e preço de venda
+
+        private void txtmargemlucroembal_TextChanged(object sender, EventArgs e)
+        {
+            CalculaporPerc(txtCompCustoEmbal, txtmargemlucroembal, txtprecocustoembal, new EventHandler(txtprecocustoembal_TextChanged));
+        }
+
+        private void txtprecocustoembal_TextChanged(object sender, EventArgs e)
+        {
+            CalculaporValor(txtCompCustoEmbal, txtmargemlucroembal, txtprecocustoembal, new EventHandler(txtmargemlucroembal_TextChanged));
+        }
+
+        private void txtmargemlucrodecor_TextChanged(object sender, EventArgs e)
+        {
+            CalculaporPerc(txtCompCustoDecor, txtmargemlucrodecor, txtprecocustodecor, new EventHandler(txtprecocustodecor_TextChanged));
+        }
+
+        private void txtprecocustodecor_TextChanged(object sender, EventArgs e)
+        {
+            CalculaporValor(txtCompCustoDecor, txtmargemlucrodecor, txtprecocustodecor, new EventHandler(txtmargemlucrodecor_TextChanged));
+        }
+
+        private void txtoutroscustos_TextChanged(object sender, EventArgs e)
+        {
+            CalcularOutrosCustos();
+        }
+
+        /// <summary>
+        /// Sale price = sum of the category prices plus the other costs (negative for a discount).
+        /// </summary>
+        private void CalcularOutrosCustos()
+        {
+            if (_isLoading || !(vAltera || vNovo)) return;
+            TotalizaCustos_Valores();
+            txtprecovenda.Text = (txtValoresTotais.MyDec + txtoutroscustos.MyDec).ToString("F2");
+        }
+
+        /// <summary>
+        /// A sale price typed by hand keeps the category prices: the difference becomes the other
+        /// costs, an increase or a discount.
+        /// </summary>
+        private void txtprecovenda_Leave(object sender, EventArgs e)
+        {
+            if (!(vAltera || vNovo) || txtValoresTotais.MyDec <= 0) return;
+            decimal diferenca = txtprecovenda.MyDec - txtValoresTotais.MyDec;
+            txtoutroscustos.TextChanged -= txtoutroscustos_TextChanged;
+            txtoutroscustos.Text = diferenca.ToString("F2");
+            txtoutroscustos.TextChanged += txtoutroscustos_TextChanged;
+            optAcrescimo.Checked = diferenca >= 0;
+            optDesconto.Checked = diferenca < 0;
+        }
+
+        /// <summary>
+        /// A new EAN that another product already has is reported; one no product has is looked
+        /// up in the outside barcode table, whose name and brand fill the empty fields.
+        /// </summary>
+        private async void txtEAN_Validating(object sender, CancelEventArgs e)
+        {
+            string ean = txtEAN.Text.Trim();
+            if (ean == "" || !txtEAN.Modified || !(vNovo || vAltera)) return;
+            txtEAN.Modified = false;
+            var local = await ProdutoService.ConsultarEanAsync(ean);
+            if (local.Sucesso && local.Encontrado)
+            {
+                MessageBox.Show(Mensagens.ErroEanEmUso.Replace("[nomeProduto]", local.Produto.Nome), Mensagens.TituloAtencao, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            var externo = await ProdutoService.ConsultarEanCosmosAsync(ean);
+            if (!externo.Encontrado) return;
+            if (txtNomeProduto.Text == "") txtNomeProduto.Text = externo.Produto.Nome;
+            if (txtMarca.Text == "") txtMarca.Text = externo.Produto.Marca;
+        }
+
+        #endregion
+
+        #region IMAGEM, ESTOQUE E ETIQUETA
+
+        private void cmdSalvaImagens_Click(object sender, EventArgs e)
+        {
+            using (var dialogo = new OpenFileDialog { Title = Mensagens.TituloSelecionarImagem, Filter = "Imagens|*.png;*.jpg;*.jpeg;*.bmp;*.gif" })
+            {
+                if (dialogo.ShowDialog(this) != DialogResult.OK) return;
+                if (!vNovo && !vAltera) FazAltera();
+                using (var arquivo = Image.FromFile(dialogo.FileName))
+                    pictureBox.Image = new Bitmap(arquivo);
+            }
+        }
+
+        private void cmdExcluirImagens_Click(object sender, EventArgs e)
+        {
+            if (pictureBox.Image == null) return;
+            if (!vNovo && !vAltera) FazAltera();
+            pictureBox.Image = null;
+        }
+
+        /// <summary>
+        /// Asks the new total quantity in stock; the back end records the difference as a
+        /// movement and the balance shown follows.
+        /// </summary>
+        private async void cmdAcertarEstoque_Click(object sender, EventArgs e)
+        {
+            if (!IdEhValido()) return;
+            string texto = Microsoft.VisualBasic.Interaction.InputBox(Mensagens.MSGNOVAQTDE.Replace("[total]", txtestoqueatual.Text), Mensagens.LblAjuste, txtestoqueatual.Text);
+            if (!decimal.TryParse(texto, out decimal novaQuantidade)) return;
+            var ajuste = new AjusteEstoqueRequest { IDproduto = _produtoId, NovaQuantidadeTotal = novaQuantidade, UnidadeMovimento = Convert.ToString(cmbUnidade.SelectedValue), RefSolic = FuncoesDK.vUsuario };
+            var resposta = await ApiService.Client.PostAsJsonAsync("api/cardex/ajuste", ajuste);
+            if (!resposta.IsSuccessStatusCode)
+            {
+                MessageBox.Show($"{Mensagens.MsgErroServidor} {(int)resposta.StatusCode}", Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            var saldos = await CardexService.ObterSaldosAsync(_produtoId);
+            txtestoqueatual.Text = saldos.SaldoPadrao.ToString("N2");
+            txtestoqueatualpormedida.Text = saldos.SaldoPorEmbalagem.ToString("N2");
+        }
+
+        private void printDoc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            YS_Print.Etiq_Prod(txtID.Text, txtNomeProduto.Text, txtNickProduto.Text, e);
+        }
+
+        #endregion
+
+        #region COMPOSIÇÃO
+
+        private void cmdAdd_Click(object sender, EventArgs e)
+        {
+            if (!vNovo && !vAltera) FazAltera();
+            ucAddComp.Enabled = grpBotoes.Enabled = true;
+            FuncoesDK.LimparContoles(ucAddComp);
+            ucAddComp.txtIDprodutoCOMP.Focus();
+        }
+
+        private void yS_Button2_Click(object sender, EventArgs e)
+        {
+            FuncoesDK.LimparContoles(ucAddComp);
+            ucAddComp.Enabled = grpBotoes.Enabled = false;
+        }
+
+        private void cmdDel_Click(object sender, EventArgs e)
+        {
+            if (bindingSourceComposicao.Current is not ComposicaoItem item) return;
+            if (MessageBox.Show(Mensagens.PerguntaConfirmarRemocao + " '" + item.nome_componente + "'?", Mensagens.TituloConfirmarRemover, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return;
+            if (!vNovo && !vAltera) FazAltera();
+            bindingSourceComposicao.Remove(item);
+            FuncoesDK.SomaItensGrid(grdComposicao, "custo_componente", txtValorTTgrid, txtQtdeItensGrid);
+        }
+
+        private void grdComposicao_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void tabPageComposicao_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Loads the component product into the entry strip: its name, type, units and costs.
+        /// Not found leaves the unit empty.
+        /// </summary>
+        private async Task CarregaProdutoParaComposicao(int idProduto)
+        {
+            ucAddComp.txtUnidadeCOMP.Text = "";
+            Produto comp;
+            try
+            {
+                comp = await ApiService.Client.GetFromJsonAsync<Produto>($"api/produtos/detalhado/{idProduto}");
+            }
+            catch (HttpRequestException)
+            {
+                return;
+            }
+            if (comp == null || comp.ID == _produtoId) return;
+            decimal custo = comp.precocusto ?? comp.customedio ?? 0;
+            decimal qtdeEmb = comp.qtdeembalagem_custo > 0 ? comp.qtdeembalagem_custo.Value : 1;
+            decimal porUnidade = custo / qtdeEmb;
+            decimal equiv = comp.qtdeembalagem_equiv_custo ?? comp.qtdeembequiv ?? 0;
+            ucAddComp.txtDescProdutoCOMP.Text = comp.nomeproduto;
+            ucAddComp.txtTipoProduto.SelectedValue = comp.tipoproduto ?? "";
+            ucAddComp.txtUnidadeCOMP.Text = comp.unidade;
+            ucAddComp.txtunidademedida_comp.Text = comp.unidade;
+            ucAddComp.txtValorporCOMP.Text = porUnidade.ToString("0.####");
+            ucAddComp.txtunidadeEquivCOMP.Text = comp.unidadeequiv ?? "";
+            ucAddComp.txtUnidadeCOMPequiv.Text = comp.unidademedida_equiv_custo ?? "";
+            ucAddComp.txtqtdeembalagem_equiv_custo_COMP.Text = equiv.ToString("0.####");
+            ucAddComp.txtValorporEquivCOMP.Text = (equiv > 0 ? porUnidade / equiv : 0).ToString("0.####");
+            cmdInserirProdComp.Enabled = true;
+        }
+
+        /// <summary>
+        /// Shows what the typed quantity costs in the chosen unit, before it is inserted.
+        /// </summary>
+        private void CalculaVlrAplicComp()
+        {
+            if (ucAddComp.txtQtdeCOMP.MyDec <= 0 || ucAddComp.cmbUnidadeCOMP.SelectedValue == null || ucAddComp.txtUnidadeCOMP.Text == "") return;
+            try
+            {
+                var resultado = ComposicaoService.Calcular(new DadosCalculoEntrada
+                {
+                    QtdeDigitada = ucAddComp.txtQtdeCOMP.MyDec,
+                    UnidadeSelecionada = ucAddComp.cmbUnidadeCOMP.SelectedValue.ToString(),
+                    UnidadePadrao = ucAddComp.txtUnidadeCOMP.Text,
+                    ValorPorUnidade = Convert.ToDecimal(ucAddComp.txtValorporCOMP.Text),
+                    UnidadeEquivalente = ucAddComp.txtunidadeEquivCOMP.Text,
+                    QtdeEmbalagemEquiv = Convert.ToDecimal(ucAddComp.txtqtdeembalagem_equiv_custo_COMP.Text),
+                    ValorPorEquivalente = Convert.ToDecimal(ucAddComp.txtValorporEquivCOMP.Text)
+                });
+                ucAddComp.txtValorUnitAplicCOMP.MyDec = resultado.ValorUnitario;
+                ucAddComp.txtValorAplicCOMP.MyDec = resultado.Custo;
+                ucAddComp.txtqtde_comp.MyDec = resultado.QtdeBase;
+            }
+            catch (ArgumentException)
+            {
+                ucAddComp.txtValorAplicCOMP.MyDec = 0;
+            }
+        }
+
+        #endregion
+
         #region MÉTODOS: btn_Click gridComposicaoProd
 
         /// <summary>

@@ -44,6 +44,38 @@ public static class Funcoes
         return !string.IsNullOrWhiteSpace(email) && System.Text.RegularExpressions.Regex.IsMatch(email.Trim(), @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
     }
 
+    /// <summary>
+    /// First letter of each word upper case, the rest lower case.
+    /// </summary>
+    public static string CapitalizeFirstCharacter(string texto)
+    {
+        if (string.IsNullOrEmpty(texto)) return texto;
+        return System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(texto.ToLower());
+    }
+
+    // Size of each unit in the smallest unit of what it measures.
+    private static readonly Dictionary<string, (string mede, decimal fator)> Unidades = new()
+    {
+        ["KG"] = ("MASSA", 1000m), ["G"] = ("MASSA", 1m), ["MG"] = ("MASSA", 0.001m),
+        ["L"] = ("VOLUME", 1000m), ["ML"] = ("VOLUME", 1m),
+        ["M"] = ("COMPRIMENTO", 100m), ["CM"] = ("COMPRIMENTO", 1m), ["MM"] = ("COMPRIMENTO", 0.1m),
+        ["UN"] = ("UNIDADE", 1m), ["DZ"] = ("UNIDADE", 12m),
+    };
+
+    /// <summary>
+    /// Converts a quantity between units that measure the same thing (g and kg, ml and l, cm and
+    /// m, units and dozens); units that do not are refused with ArgumentException.
+    /// </summary>
+    public static decimal ConversorDeUnidades(decimal valor, string de, string para)
+    {
+        de = (de ?? "").Trim().ToUpperInvariant();
+        para = (para ?? "").Trim().ToUpperInvariant();
+        if (de == para) return valor;
+        if (!Unidades.TryGetValue(de, out var origem) || !Unidades.TryGetValue(para, out var destino) || origem.mede != destino.mede)
+            throw new ArgumentException(Dormeno.Common.Mensagens.ErroUnidadeMedidaDiferente + $": {de} → {para}");
+        return valor * origem.fator / destino.fator;
+    }
+
     // Modulo 11 over the first pesos.Length digits; a remainder below 2 gives 0.
     private static int DigitoVerificador(string digitos, int[] pesos)
     {
