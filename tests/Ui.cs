@@ -38,6 +38,12 @@ public static class Ui
         thread.Start();
         pronto.Wait();
         marshal = criado!;
+        // The UI thread ends with the test run, before the runner unloads the tests.
+        AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+        {
+            try { marshal.Invoke(() => { Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Dispose()); Application.ExitThread(); }); }
+            catch (Exception) { }
+        };
         Executar(() =>
         {
             VALNOTRA.ConfiguracaoLocal.Inicializar("BraritorTestes");
@@ -64,11 +70,11 @@ public static class Ui
     /// <summary>Starts an action that opens a modal window, without waiting for it.</summary>
     public static void Iniciar(Action acao) => marshal.BeginInvoke(acao);
 
-    /// <summary>Waits for a window of type T to be shown and returns it.</summary>
-    public static T EsperarJanela<T>() where T : Form
+    /// <summary>Waits for a window of type T (that passes the filter) to be shown and returns it.</summary>
+    public static T EsperarJanela<T>(Func<T, bool>? filtro = null) where T : Form
     {
         T? janela = null;
-        Esperar(() => (janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+        Esperar(() => (janela = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (filtro == null || filtro(f)))) != null);
         return janela!;
     }
 

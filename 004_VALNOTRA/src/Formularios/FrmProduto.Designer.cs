@@ -28,6 +28,7 @@ namespace VALNOTRA.Formularios
             txtObservacao = new VALNOTRA.Controles.YS_TextBox();
             txtaplicacao = new VALNOTRA.Controles.YS_TextBox();
             cmdAcertarEstoque = new VALNOTRA.Controles.YS_Button();
+            cmdPrintEtiq = new VALNOTRA.Controles.YS_Button();
             label16 = new VALNOTRA.Controles.YS_Label();
             label17 = new VALNOTRA.Controles.YS_Label();
             txtNickProduto = new VALNOTRA.Controles.YS_TextBox();
@@ -310,6 +311,14 @@ namespace VALNOTRA.Formularios
             this.cmdAcertarEstoque.TextColor = System.Drawing.Color.Black;
             this.cmdAcertarEstoque.UseVisualStyleBackColor = false;
             this.cmdAcertarEstoque.Click += new System.EventHandler(this.cmdAcertarEstoque_Click);
+            // 
+            // cmdPrintEtiq
+            // 
+            this.cmdPrintEtiq.BorderRadius = 7;
+            this.cmdPrintEtiq.BorderSize = 2;
+            resources.ApplyResources(this.cmdPrintEtiq, "cmdPrintEtiq");
+            this.cmdPrintEtiq.Name = "cmdPrintEtiq";
+            this.cmdPrintEtiq.Click += new System.EventHandler(this.cmdPrintEtiq_Click);
             // 
             // label16
             // 
@@ -1848,6 +1857,7 @@ namespace VALNOTRA.Formularios
             this.Controls.Add(this.txtunidademedida_equiv_custo);
             this.Controls.Add(this.txtunidademedida_custo);
             this.Controls.Add(this.cmdAcertarEstoque);
+            this.Controls.Add(this.cmdPrintEtiq);
             this.Controls.Add(this.txtestoqueatualpormedida);
             this.Controls.Add(this.lblEstoqueAtualUnid);
             this.Controls.Add(this.label20);
@@ -1974,6 +1984,7 @@ namespace VALNOTRA.Formularios
         private VALNOTRA.Controles.YS_TextBox txtObservacao;
         private VALNOTRA.Controles.YS_TextBox txtaplicacao;
         private VALNOTRA.Controles.YS_Button cmdAcertarEstoque;
+        private VALNOTRA.Controles.YS_Button cmdPrintEtiq;
         private VALNOTRA.Controles.YS_Label label16;
         private VALNOTRA.Controles.YS_Label label17;
         private VALNOTRA.Controles.YS_TextBox txtNickProduto;
