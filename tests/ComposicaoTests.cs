@@ -18,7 +18,7 @@ public class ComposicaoTests
     public ComposicaoTests() => LoginTests.Entrar();
 
     // Types into a field and leaves it, as the user does.
-    private static void DigitarESair(Form f, Control campo, string texto, Control proximo)
+    public static void DigitarESair(Form f, Control campo, string texto, Control proximo)
     {
         Ui.Esperar(() => { f.Activate(); campo.Focus(); return campo.Focused; });
         Ui.Executar(() =>

@@ -3370,5 +3370,23 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("LblPrecoVenda", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Data de Entrega.
+        /// </summary>
+        public static string DataEntrega {
+            get {
+                return ResourceManager.GetString("DataEntrega", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Data de Finalização.
+        /// </summary>
+        public static string DataFinalizacao {
+            get {
+                return ResourceManager.GetString("DataFinalizacao", resourceCulture);
+            }
+        }
     }
 }

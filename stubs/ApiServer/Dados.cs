@@ -50,6 +50,9 @@ public class Dados
     public List<Cardex> cardex { get; set; } = new();
     /// <summary>The outside barcode table that the EAN lookup stands in for.</summary>
     public List<ProdutoEanDto> eansExternos { get; set; } = new();
+    public List<OrdemServico> ordensServico { get; set; } = new();
+    /// <summary>The store's profile (name, contacts, logo).</summary>
+    public ConfigPedido configPedido { get; set; } = new();
 
     /// <summary>Passwords are kept only as hashes; the seed's plain ones are hashed on load.</summary>
     public static Dados Carregar(string caminho)

@@ -382,6 +382,82 @@ app.MapPost("/api/cardex/ajuste", (HttpContext ctx, AjusteEstoqueRequest ajuste)
     }
 });
 
+app.MapGet("/api/configpedido", () => { lock (trava) return Results.Json(dados.configPedido); });
+
+// Service orders: totals are computed from the items; status ABERTO until finished.
+void CompletarOrdem(OrdemServico os)
+{
+    int n = 1;
+    foreach (var item in os.itensdaOS)
+    {
+        item.IDordemservico = os.ID;
+        item.ID = os.ID * 1000 + n++;
+        item.nomeproduto = dados.produtos.FirstOrDefault(p => p.ID == item.IDproduto)?.nomeproduto ?? item.nomeproduto;
+        item.valortotal = Math.Round((item.quantidade ?? 0) * (item.valorunitario ?? 0), 2);
+    }
+    os.valor_original = os.itensdaOS.Sum(i => i.valortotal ?? 0);
+    os.valor_pedido = os.valor_original - (os.valor_desconto ?? 0) + (os.valor_acrescimo ?? 0);
+    os.nomecliente = dados.clientes.FirstOrDefault(c => c.ID == os.IDcliente)?.nome ?? os.nomecliente;
+}
+
+app.MapGet("/api/ordemservico", () => { lock (trava) return Results.Json(dados.ordensServico.OrderBy(o => o.ID).ToList()); });
+
+app.MapGet("/api/ordemservico/porid/{id:int}", (int id) =>
+{
+    lock (trava)
+    {
+        var os = dados.ordensServico.FirstOrDefault(o => o.ID == id);
+        return os == null ? Results.NotFound() : Results.Json(os);
+    }
+});
+
+app.MapPost("/api/ordemservico", (OrdemServico os) =>
+{
+    lock (trava)
+    {
+        os.ID = dados.ordensServico.Select(o => o.ID).DefaultIfEmpty().Max() + 1;
+        os.data_cad = os.dataentrada = DateTime.Now;
+        os.status = "ABERTO";
+        os.datafinalizacao = null;
+        CompletarOrdem(os);
+        dados.ordensServico.Add(os);
+        return Results.Json(os, statusCode: 201);
+    }
+});
+
+// Replaces header and items; creation date, state and finishing stay the server's.
+app.MapPut("/api/ordemservico/{id:int}", (int id, OrdemServico os) =>
+{
+    lock (trava)
+    {
+        var atual = dados.ordensServico.FirstOrDefault(o => o.ID == id);
+        if (atual == null) return Results.NotFound();
+        os.ID = id;
+        os.data_cad = atual.data_cad;
+        os.dataentrada = atual.dataentrada;
+        os.status = atual.status;
+        os.datafinalizacao = atual.datafinalizacao;
+        os.data_alt = DateTime.Now;
+        CompletarOrdem(os);
+        dados.ordensServico[dados.ordensServico.IndexOf(atual)] = os;
+        return Results.Json(os);
+    }
+});
+
+app.MapPut("/api/ordemservico/finalizaOS/{id:int}", (HttpContext ctx, int id, OrdemServico pedido) =>
+{
+    lock (trava)
+    {
+        var atual = dados.ordensServico.FirstOrDefault(o => o.ID == id);
+        if (atual == null) return Results.NotFound();
+        if (pedido.datafinalizacao == null) return Erro(ctx, 400, "ErroDataFinalizacaoObrigatoria");
+        atual.datafinalizacao = pedido.datafinalizacao;
+        atual.status = "FINALIZADO";
+        atual.user_alt = pedido.user_alt;
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "SucessoFinalizarPedido").Replace("[id]", id.ToString()) });
+    }
+});
+
 // Password recovery: a 6-digit token valid for 15 minutes, sent to the account's e-mail.
 app.MapPost("/api/senha/recuperar", (HttpContext ctx, RecuperarSenha pedido) =>
 {

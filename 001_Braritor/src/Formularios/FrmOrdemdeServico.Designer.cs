@@ -294,7 +294,7 @@ namespace Braritor.Formularios
             this.txtNomeCliente.ReadOnly = true;
             this.txtNomeCliente.SempreLock = true;
             this.txtNomeCliente.TabStop = false;
-            this.txtNomeCliente.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Maiuscula;
+            this.txtNomeCliente.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Maiusc;
             this.txtNomeCliente.TextChanged += new System.EventHandler(this.txtNomeCliente_TextChanged);
             // 
             // lblCliente
@@ -764,7 +764,7 @@ namespace Braritor.Formularios
             this.txtNomeProduto.ReadOnly = true;
             this.txtNomeProduto.SempreLock = true;
             this.txtNomeProduto.TabStop = false;
-            this.txtNomeProduto.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Maiuscula;
+            this.txtNomeProduto.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Maiusc;
             // 
             // yS_Label21
             // 
@@ -910,7 +910,7 @@ namespace Braritor.Formularios
             this.txtdescricaoOS.OnlyLetras = false;
             this.txtdescricaoOS.OnlyNumber = false;
             this.txtdescricaoOS.SempreLock = false;
-            this.txtdescricaoOS.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Normal;
+            this.txtdescricaoOS.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.None;
             // 
             // txtObservOS
             // 
@@ -925,7 +925,7 @@ namespace Braritor.Formularios
             this.txtObservOS.OnlyLetras = false;
             this.txtObservOS.OnlyNumber = false;
             this.txtObservOS.SempreLock = false;
-            this.txtObservOS.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Normal;
+            this.txtObservOS.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.None;
             // 
             // yS_Label14
             // 
@@ -949,7 +949,7 @@ namespace Braritor.Formularios
             this.txttelefoneContato.OnlyLetras = false;
             this.txttelefoneContato.OnlyNumber = false;
             this.txttelefoneContato.SempreLock = false;
-            this.txttelefoneContato.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Maiuscula;
+            this.txttelefoneContato.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Maiusc;
             // 
             // txtpessoaContato
             // 
@@ -963,7 +963,7 @@ namespace Braritor.Formularios
             this.txtpessoaContato.OnlyLetras = false;
             this.txtpessoaContato.OnlyNumber = false;
             this.txtpessoaContato.SempreLock = false;
-            this.txtpessoaContato.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Maiuscula;
+            this.txtpessoaContato.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Maiusc;
             // 
             // txtDataAprov
             // 
@@ -1134,7 +1134,7 @@ namespace Braritor.Formularios
             this.txtData_cad.ReadOnly = true;
             this.txtData_cad.SempreLock = true;
             this.txtData_cad.TabStop = false;
-            this.txtData_cad.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.Normal;
+            this.txtData_cad.TipodeCaixa = VALNOTRA.Controles.YS_TextBox.TipoDeCaixa.None;
             // 
             // lblDataCadastro
             // 

@@ -417,7 +417,7 @@ namespace Braritor.Formularios
         }
         private void cmdBuscarProd_Click(object sender, EventArgs e)
         {
-            var f = new VALNOTRA.Formularios.FrmLocalizaProd(VALNOTRA.Enums.TipoProduto.Produto, true, null, "");
+            var f = new VALNOTRA.Formularios.FrmLocalizaProd(VALNOTRA.Enums.TipoProduto.PRODUTO, true, null, "");
 
             try
             {

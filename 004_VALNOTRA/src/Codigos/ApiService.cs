@@ -1,5 +1,7 @@
 using System.Configuration;
 using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using Dormeno.Shared;
 
 namespace VALNOTRA.Codigos
 {
@@ -20,6 +22,12 @@ namespace VALNOTRA.Codigos
             string url = ConfigurationManager.AppSettings["ApiBaseUrl"];
             if (string.IsNullOrWhiteSpace(url)) url = baseUrl;
             Client = new HttpClient { BaseAddress = new Uri(url.EndsWith("/") ? url : url + "/") };
+        }
+
+        /// <summary>The store's profile (name, contacts, logo): GET api/configpedido.</summary>
+        public static async Task<ConfigPedido> ObterConfigPedidoAsync()
+        {
+            return await Client.GetFromJsonAsync<ConfigPedido>("api/configpedido");
         }
 
         public static void SetAuthToken(string token)

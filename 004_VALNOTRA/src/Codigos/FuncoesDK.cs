@@ -245,6 +245,117 @@ namespace VALNOTRA.Codigos
         }
 
         /// <summary>
+        /// The date fields the order and quote monitors filter by: issue, delivery planned,
+        /// delivered (item 2) and finished.
+        /// </summary>
+        public static void ConfigurarcmbDataPedidoOrcam(ComboBox combo)
+        {
+            combo.Items.Clear();
+            combo.Items.AddRange(new object[]
+            {
+                new ComboDataPedidoOrcam { Chave = nameof(IDocumentoComDatas.data_cad), Descricao = Mensagens.EMISSAO },
+                new ComboDataPedidoOrcam { Chave = nameof(IDocumentoComDatas.dataparaentrega), Descricao = Mensagens.DATAPARAENTREGA },
+                new ComboDataPedidoOrcam { Chave = nameof(IDocumentoComDatas.dataentrega), Descricao = Mensagens.DataEntrega },
+                new ComboDataPedidoOrcam { Chave = nameof(IDocumentoComDatas.datafinalizacao), Descricao = Mensagens.DataFinalizacao }
+            });
+        }
+
+        /// <summary>
+        /// Documents whose date field (campo) falls in the period, either end left open when null,
+        /// and whose state matches: "Finalizadas", "Não Finalizadas" or anything else for all.
+        /// </summary>
+        public static IEnumerable<T> FiltrarDocumentos<T>(IEnumerable<T> documentos, string campo, DateTime? inicio, DateTime? fim, string status) where T : IDocumentoComDatas
+        {
+            Func<T, DateTime?> data = campo switch
+            {
+                nameof(IDocumentoComDatas.dataprev) => d => d.dataprev,
+                nameof(IDocumentoComDatas.dataparaentrega) => d => d.dataparaentrega,
+                nameof(IDocumentoComDatas.dataentrega) => d => d.dataentrega,
+                nameof(IDocumentoComDatas.datafinalizacao) => d => d.datafinalizacao,
+                _ => d => d.data_cad
+            };
+            return documentos.Where(d =>
+                (inicio == null || (data(d) != null && data(d).Value.Date >= inicio.Value.Date)) &&
+                (fim == null || (data(d) != null && data(d).Value.Date <= fim.Value.Date)) &&
+                (status == "Finalizadas" ? d.datafinalizacao != null : status == "Não Finalizadas" ? d.datafinalizacao == null : true)).ToList();
+        }
+
+        /// <summary>
+        /// False only when both dates are whole and the first is after the second.
+        /// </summary>
+        public static bool ValidarIntervaloDeDatas(YS_Datas inicio, YS_Datas fim)
+        {
+            return inicio.MyValor == "0000-00-00" || fim.MyValor == "0000-00-00" || string.CompareOrdinal(inicio.MyValor, fim.MyValor) <= 0;
+        }
+
+        /// <summary>
+        /// Selects the first row whose cell in the column holds the value.
+        /// </summary>
+        public static void SelecionarLinhaPorValor(DataGridView grid, string coluna, int valor)
+        {
+            foreach (DataGridViewRow linha in grid.Rows)
+            {
+                if (Convert.ToString(linha.Cells[coluna].Value) != valor.ToString()) continue;
+                grid.ClearSelection();
+                linha.Selected = true;
+                grid.CurrentCell = linha.Cells[coluna].Visible ? linha.Cells[coluna] : linha.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// A report title made fit for a file name, with the date and time it was made.
+        /// </summary>
+        public static string PreparaTituloRelatorio(string titulo)
+        {
+            string limpo = new string((titulo ?? "").Select(c => char.IsLetterOrDigit(c) ? c : '_').ToArray()).Trim('_');
+            return $"{limpo}_{DateTime.Now:yyyyMMdd_HHmmss}";
+        }
+
+        /// <summary>
+        /// Folder where PDFs are written to be shown; created when missing.
+        /// </summary>
+        public static string PastaCachePdf()
+        {
+            string pasta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Braritor", "PdfCache");
+            Directory.CreateDirectory(pasta);
+            return pasta;
+        }
+
+        public static void CriaDiretorio(string pasta)
+        {
+            try { Directory.CreateDirectory(pasta); }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is NotSupportedException) { }
+        }
+
+        /// <summary>
+        /// True while another program holds the file open.
+        /// </summary>
+        public static bool IsFileInUse(string caminho)
+        {
+            if (!File.Exists(caminho)) return false;
+            try
+            {
+                using (File.Open(caminho, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) return false;
+            }
+            catch (IOException)
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Deletes the file unless it is missing or in use; true when it is gone.
+        /// </summary>
+        public static bool DeleteFile(string caminho)
+        {
+            if (!File.Exists(caminho)) return true;
+            if (IsFileInUse(caminho)) return false;
+            File.Delete(caminho);
+            return true;
+        }
+
+        /// <summary>
         /// Shows a small message label just below the control, in red when tipo is "erro"; a
         /// label already there for the control is replaced.
         /// </summary>

@@ -1,9 +1,27 @@
 namespace VALNOTRA.Controles
 {
     /// <summary>
-    /// Subclass with no members of its own.
+    /// Grid bound through a BindingSource whose list is replaced as data arrives.
     /// </summary>
     public class YS_DataGridView : DataGridView
     {
+        // Mono ties the columns to the item's properties only when the grid's source is set, so a
+        // new list in the BindingSource binds the grid again.
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (DataSource is BindingSource fonte)
+            {
+                fonte.DataSourceChanged -= Religar;
+                fonte.DataSourceChanged += Religar;
+            }
+        }
+
+        private void Religar(object sender, EventArgs e)
+        {
+            var fonte = DataSource;
+            DataSource = null;
+            DataSource = fonte;
+        }
     }
 }
