@@ -3388,5 +3388,131 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("DataFinalizacao", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Orçamento.
+        /// </summary>
+        public static string TituloOrcamento {
+            get {
+                return ResourceManager.GetString("TituloOrcamento", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Contato:.
+        /// </summary>
+        public static string LblContato {
+            get {
+                return ResourceManager.GetString("LblContato", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Produto.
+        /// </summary>
+        public static string LblProduto {
+            get {
+                return ResourceManager.GetString("LblProduto", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Desconto.
+        /// </summary>
+        public static string LblDesconto {
+            get {
+                return ResourceManager.GetString("LblDesconto", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Acréscimo.
+        /// </summary>
+        public static string LblAcrescimo {
+            get {
+                return ResourceManager.GetString("LblAcrescimo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Novo.
+        /// </summary>
+        public static string BotaoNovo {
+            get {
+                return ResourceManager.GetString("BotaoNovo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Alterar.
+        /// </summary>
+        public static string BotaoAlterar {
+            get {
+                return ResourceManager.GetString("BotaoAlterar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Cancelar.
+        /// </summary>
+        public static string BotaoCancelar {
+            get {
+                return ResourceManager.GetString("BotaoCancelar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Finalizar.
+        /// </summary>
+        public static string BotaoFinalizar {
+            get {
+                return ResourceManager.GetString("BotaoFinalizar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Visualizar PDF.
+        /// </summary>
+        public static string BotaoVisualizarPdf {
+            get {
+                return ResourceManager.GetString("BotaoVisualizarPdf", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Adicionar.
+        /// </summary>
+        public static string BotaoAdicionar {
+            get {
+                return ResourceManager.GetString("BotaoAdicionar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Remover.
+        /// </summary>
+        public static string BotaoRemover {
+            get {
+                return ResourceManager.GetString("BotaoRemover", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Sair.
+        /// </summary>
+        public static string BotaoSair {
+            get {
+                return ResourceManager.GetString("BotaoSair", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Total:.
+        /// </summary>
+        public static string LblTotal {
+            get {
+                return ResourceManager.GetString("LblTotal", resourceCulture);
+            }
+        }
     }
 }

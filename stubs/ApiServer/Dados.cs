@@ -51,6 +51,8 @@ public class Dados
     /// <summary>The outside barcode table that the EAN lookup stands in for.</summary>
     public List<ProdutoEanDto> eansExternos { get; set; } = new();
     public List<OrdemServico> ordensServico { get; set; } = new();
+    /// <summary>Quotes; IDordemservico is the order a quote was turned into.</summary>
+    public List<Orcamento> orcamentos { get; set; } = new();
     /// <summary>The store's profile (name, contacts, logo).</summary>
     public ConfigPedido configPedido { get; set; } = new();
 

@@ -458,6 +458,105 @@ app.MapPut("/api/ordemservico/finalizaOS/{id:int}", (HttpContext ctx, int id, Or
     }
 });
 
+// Quotes: same rules as orders; a quote becomes an order once.
+void CompletarOrcamento(Orcamento o)
+{
+    int n = 1;
+    foreach (var item in o.itensdoOrcamento)
+    {
+        item.IDorcamento = o.ID;
+        item.ID = o.ID * 1000 + n++;
+        item.nomeproduto = dados.produtos.FirstOrDefault(p => p.ID == item.IDproduto)?.nomeproduto ?? item.nomeproduto;
+        item.valortotal = Math.Round((item.quantidade ?? 0) * (item.valorunitario ?? 0), 2);
+    }
+    o.valor_original = o.itensdoOrcamento.Sum(i => i.valortotal ?? 0);
+    o.valor_pedido = o.valor_original - (o.valor_desconto ?? 0) + (o.valor_acrescimo ?? 0);
+    o.nomecliente = dados.clientes.FirstOrDefault(c => c.ID == o.IDcliente)?.nome ?? o.nomecliente;
+}
+
+app.MapGet("/api/orcamento", () => { lock (trava) return Results.Json(dados.orcamentos.OrderBy(o => o.ID).ToList()); });
+
+app.MapGet("/api/orcamento/porid/{id:int}", (int id) =>
+{
+    lock (trava)
+    {
+        var o = dados.orcamentos.FirstOrDefault(x => x.ID == id);
+        return o == null ? Results.NotFound() : Results.Json(o);
+    }
+});
+
+app.MapPost("/api/orcamento", (Orcamento o) =>
+{
+    lock (trava)
+    {
+        o.ID = dados.orcamentos.Select(x => x.ID).DefaultIfEmpty().Max() + 1;
+        o.data_cad = o.dataentrada = DateTime.Now;
+        o.status = "ABERTO";
+        o.datafinalizacao = null;
+        o.IDordemservico = 0;
+        CompletarOrcamento(o);
+        dados.orcamentos.Add(o);
+        return Results.Json(o, statusCode: 201);
+    }
+});
+
+app.MapPut("/api/orcamento/{id:int}", (int id, Orcamento o) =>
+{
+    lock (trava)
+    {
+        var atual = dados.orcamentos.FirstOrDefault(x => x.ID == id);
+        if (atual == null) return Results.NotFound();
+        o.ID = id;
+        o.data_cad = atual.data_cad;
+        o.dataentrada = atual.dataentrada;
+        o.status = atual.status;
+        o.datafinalizacao = atual.datafinalizacao;
+        o.IDordemservico = atual.IDordemservico;
+        o.data_alt = DateTime.Now;
+        CompletarOrcamento(o);
+        dados.orcamentos[dados.orcamentos.IndexOf(atual)] = o;
+        return Results.Json(o);
+    }
+});
+
+app.MapPut("/api/orcamento/finalizar/{id:int}", (HttpContext ctx, int id, Orcamento pedido) =>
+{
+    lock (trava)
+    {
+        var atual = dados.orcamentos.FirstOrDefault(x => x.ID == id);
+        if (atual == null) return Results.NotFound();
+        if (atual.datafinalizacao != null) return Erro(ctx, 409, "MsgOrcamentoFinalizado");
+        if (pedido.datafinalizacao == null) return Erro(ctx, 400, "ErroPreencherCampo");
+        atual.datafinalizacao = pedido.datafinalizacao;
+        atual.status = "FINALIZADO";
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "SucessoFinalizarOrcamento").Replace("[id]", id.ToString()) });
+    }
+});
+
+// Turns the quote into a service order with its header and items.
+app.MapPost("/api/orcamento/gerarpedido/{id:int}", (HttpContext ctx, int id) =>
+{
+    lock (trava)
+    {
+        var o = dados.orcamentos.FirstOrDefault(x => x.ID == id);
+        if (o == null) return Results.NotFound();
+        if (o.IDordemservico > 0) return Erro(ctx, 409, "MsgOrcamentoJaConvertido");
+        var os = new OrdemServico
+        {
+            ID = dados.ordensServico.Select(x => x.ID).DefaultIfEmpty().Max() + 1, IDcliente = o.IDcliente, nomecliente = o.nomecliente, clientecadastrado = o.clientecadastrado,
+            data_cad = DateTime.Now, dataentrada = DateTime.Now, dataprev = o.dataprev, dataparaentrega = o.dataparaentrega, horaparaentrega = o.horaparaentrega,
+            pessoacontato = o.pessoacontato, telefonecontato = o.telefonecontato, descricaoos = o.descricao, observacao = o.observacao, status = "ABERTO",
+            valor_desconto = o.valor_desconto, valor_acrescimo = o.valor_acrescimo,
+            itensdaOS = o.itensdoOrcamento.Select(i => new ItensOrdemServico { IDproduto = i.IDproduto, nomeproduto = i.nomeproduto, quantidade = i.quantidade, valorunitario_tabela = i.valorunitario_tabela,
+                valorunitario = i.valorunitario, tipodesc = i.tipodesc, valor_desc = i.valor_desc, tipoacresc = i.tipoacresc, valor_acresc = i.valor_acresc }).ToList()
+        };
+        CompletarOrdem(os);
+        dados.ordensServico.Add(os);
+        o.IDordemservico = os.ID;
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "SUCESSO"), NovaOrdemServicoId = os.ID });
+    }
+});
+
 // Password recovery: a 6-digit token valid for 15 minutes, sent to the account's e-mail.
 app.MapPost("/api/senha/recuperar", (HttpContext ctx, RecuperarSenha pedido) =>
 {

@@ -373,29 +373,11 @@ namespace Braritor.Formularios
         /// </summary>
         private void CalculaValorAddGRD()
         {
-            decimal vdesc = 0;
-            decimal vacresc = 0;
-            if (cmbTipoDesc.Text == "%")
-            {
-                vdesc = this.txtvalorunitario_tabela.MyDec * (this.txtvalor_desc.MyDec / 100);
-            }
-            else if (cmbTipoDesc.Text == "$")
-            {
-                vdesc = this.txtvalor_desc.MyDec;
-            }
-
-            if (this.cmbTipoAcresc.Text == "%")
-            {
-                vacresc =this.txtvalorunitario_tabela.MyDec * (this.txtvalor_acresc.MyDec / 100);
-            }
-            else if (this.cmbTipoAcresc.Text == "$")
-            {
-                vacresc = this.txtvalor_acresc.MyDec;
-            }
+            decimal valor = CalculoDocumento.ValorUnitario(this.txtvalorunitario_tabela.MyDec, cmbTipoDesc.Text, this.txtvalor_desc.MyDec, this.cmbTipoAcresc.Text, this.txtvalor_acresc.MyDec);
 
             // The unit price can go below zero when the discount is larger than the table price
             // plus the surcharge. Nothing here bounds it.
-            this.txtvalorunitario.Text = (this.txtvalorunitario_tabela.MyDec + vacresc - vdesc).ToString();
+            this.txtvalorunitario.Text = valor.ToString();
             // Reads the unit price back from the field just written, so the total uses the value
             // as the control parsed it.
             this.txtValorTotal.Text = (this.txtquantidade.MyDec * this.txtvalorunitario.MyDec).ToString();
@@ -746,7 +728,7 @@ namespace Braritor.Formularios
         /// </summary>
         private void CalculaValorPedido()
         {
-            txtvalor_pedido.Text = (txtValorTT.MyDec - txtvalor_desconto.MyDec + txtvalor_acrescimo.MyDec).ToString();
+            txtvalor_pedido.Text = CalculoDocumento.ValorPedido(txtValorTT.MyDec, txtvalor_desconto.MyDec, txtvalor_acrescimo.MyDec).ToString();
         }
 
         /// <summary>
