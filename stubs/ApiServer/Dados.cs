@@ -55,6 +55,8 @@ public class Dados
     public List<Orcamento> orcamentos { get; set; } = new();
     /// <summary>The store's profile (name, contacts, logo).</summary>
     public ConfigPedido configPedido { get; set; } = new();
+    /// <summary>Page frames for the catalogue.</summary>
+    public List<MoldurasDTO> molduras { get; set; } = new();
 
     /// <summary>Passwords are kept only as hashes; the seed's plain ones are hashed on load.</summary>
     public static Dados Carregar(string caminho)

@@ -382,7 +382,18 @@ app.MapPost("/api/cardex/ajuste", (HttpContext ctx, AjusteEstoqueRequest ajuste)
     }
 });
 
-app.MapGet("/api/configpedido", () => { lock (trava) return Results.Json(dados.configPedido); });
+app.MapGet("/api/molduras", () => { lock (trava) return Results.Json(dados.molduras); });
+// The store's profile; the Instagram and WhatsApp pictures are made on each request, as the
+// back end does, here as plain squares in each network's colour.
+app.MapGet("/api/configpedido", () =>
+{
+    lock (trava)
+    {
+        dados.configPedido.imagem_Instagram = Imagens.Quadrado(64, 193, 53, 132);
+        dados.configPedido.imagem_WhatsApp = Imagens.Quadrado(64, 37, 211, 102);
+        return Results.Json(dados.configPedido);
+    }
+});
 
 // Service orders: totals are computed from the items; status ABERTO until finished.
 void CompletarOrdem(OrdemServico os)

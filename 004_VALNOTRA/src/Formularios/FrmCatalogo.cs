@@ -1,14 +1,15 @@
 using Dormeno.Common;
 using Dormeno.Shared;
 using Dapper;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 using Microsoft.AspNetCore.WebUtilities;
 using MySqlConnector;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
+using PdfSharpCore.Drawing;
+using PdfSharpCore.Pdf;
 using Proj_Funcoes.Codigos;
 using System;
 using System.Collections.Generic;
@@ -25,7 +26,7 @@ using VALNOTRA.Codigos;
 using VALNOTRA.Controles;
 using VALNOTRA.Properties;
 using Color = System.Drawing.Color;
-using Image = MigraDoc.DocumentObjectModel.Shapes.Image;
+using Image = MigraDocCore.DocumentObjectModel.Shapes.Image;
 
 namespace VALNOTRA.Formularios
 {
@@ -99,6 +100,8 @@ namespace VALNOTRA.Formularios
         public FrmCatalogo()
         {
             InitializeComponent();
+            // MigraDocCore reads the catalogue's pictures through ImageSharp.
+            ImageSource.ImageSourceImpl ??= new PdfSharpCore.Utils.ImageSharpImageSource<SixLabors.ImageSharp.PixelFormats.Rgba32>();
         }
 
         /// <summary>
@@ -408,7 +411,7 @@ namespace VALNOTRA.Formularios
                         var p = capaSection.AddParagraph();
                         p.Format.Alignment = ParagraphAlignment.Center;
                         p.Format.SpaceBefore = Unit.FromCentimeter(1);
-                        var img = p.AddImage(tempLogoPath);
+                        var img = p.AddImage(ImageSource.FromFile(tempLogoPath));
                         img.Width = Unit.FromCentimeter(5);
                         img.LockAspectRatio = true;
 
@@ -463,7 +466,7 @@ namespace VALNOTRA.Formularios
                 {
                     var imgPara = capaSection.AddParagraph();
                     imgPara.Format.Alignment = ParagraphAlignment.Center;
-                    var img = imgPara.AddImage(_imagemPag1CaminhoPC);
+                    var img = imgPara.AddImage(ImageSource.FromFile(_imagemPag1CaminhoPC));
                     img.Width = Unit.FromCentimeter(12.5);
                     img.LockAspectRatio = true;
                     imgPara.Format.SpaceAfter = Unit.FromCentimeter(1.5);
@@ -517,7 +520,7 @@ namespace VALNOTRA.Formularios
                     {
                         Secao.Format.Font.Name = "Segoe UI Semibold";
                         Secao.Format.Font.Size = 18;
-                        Secao.Format.Font.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+                        Secao.Format.Font.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
                         Secao.Format.Font.Bold = false;
 
                         // The label is rewritten from the MigraDoc values during generation. Its
@@ -530,7 +533,7 @@ namespace VALNOTRA.Formularios
                         // Segoe UI Semibold 18. The color keeps only RGB, so alpha is dropped.
                         Secao.Format.Font.Name = !string.IsNullOrEmpty(FonteSecao_Nome) ? FonteSecao_Nome : "Segoe UI Semibold";
                         Secao.Format.Font.Size = (FonteSecao_Tamanho > 0 ? FonteSecao_Tamanho : 18);
-                        Secao.Format.Font.Color = MigraDoc.DocumentObjectModel.Color.FromRgb(FonteSecao_Cor.R, FonteSecao_Cor.G, FonteSecao_Cor.B);
+                        Secao.Format.Font.Color = new MigraDocCore.DocumentObjectModel.Color(FonteSecao_Cor.R, FonteSecao_Cor.G, FonteSecao_Cor.B);
                     }
 
                     Secao.Format.Alignment = ParagraphAlignment.Center;
@@ -558,7 +561,7 @@ namespace VALNOTRA.Formularios
                     {
                         Secao.Format.Font.Name = "Segoe UI Semibold";
                         Secao.Format.Font.Size = 18;
-                        Secao.Format.Font.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+                        Secao.Format.Font.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
                         Secao.Format.Font.Bold = false;
 
                         this.lblFonteSelecionadaSecao.Text = $"{Secao.Format.Font.Name}, {Secao.Format.Font.Size}pt, {Mensagens.COR}: {Secao.Format.Font.Color}";
@@ -567,7 +570,7 @@ namespace VALNOTRA.Formularios
                     {
                         Secao.Format.Font.Name = !string.IsNullOrEmpty(FonteSecao_Nome) ? FonteSecao_Nome : "Segoe UI Semibold";
                         Secao.Format.Font.Size = (FonteSecao_Tamanho > 0 ? FonteSecao_Tamanho : 18);
-                        Secao.Format.Font.Color = MigraDoc.DocumentObjectModel.Color.FromRgb(FonteSecao_Cor.R, FonteSecao_Cor.G, FonteSecao_Cor.B);
+                        Secao.Format.Font.Color = new MigraDocCore.DocumentObjectModel.Color(FonteSecao_Cor.R, FonteSecao_Cor.G, FonteSecao_Cor.B);
                     }
 
                     contadorItensPagina = 0;
@@ -597,7 +600,7 @@ namespace VALNOTRA.Formularios
                         string tempImagePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + ".png");
                         File.WriteAllBytes(tempImagePath, produto.imagem);
                         tempFiles.Add(tempImagePath);
-                        var image = row.Cells[0].AddImage(tempImagePath);
+                        var image = row.Cells[0].AddImage(ImageSource.FromFile(tempImagePath));
                         image.Width = Unit.FromCentimeter(3.5);
                         row.Cells[0].Format.Alignment = ParagraphAlignment.Center;
                     }
@@ -683,7 +686,7 @@ namespace VALNOTRA.Formularios
                     var p = innoSection.AddParagraph();
                     p.Format.Alignment = ParagraphAlignment.Center;
                     p.Format.SpaceBefore = Unit.FromCentimeter(1);
-                    var img = p.AddImage(tempLogoPath);
+                    var img = p.AddImage(ImageSource.FromFile(tempLogoPath));
                     img.Width = Unit.FromCentimeter(5);
                     img.LockAspectRatio = true;
                     p.Format.SpaceAfter = Unit.FromCentimeter(1.5);
@@ -705,7 +708,7 @@ namespace VALNOTRA.Formularios
 
                     var p = innoSection.AddParagraph();
                     p.Format.Alignment = ParagraphAlignment.Center;
-                    var img = p.AddImage(tempIgPath);
+                    var img = p.AddImage(ImageSource.FromFile(tempIgPath));
                     img.Width = Unit.FromCentimeter(2);
                     img.Height = Unit.FromCentimeter(2);
 
@@ -733,7 +736,7 @@ namespace VALNOTRA.Formularios
 
                     var p = innoSection.AddParagraph();
                     p.Format.Alignment = ParagraphAlignment.Center;
-                    var img = p.AddImage(tempWhatsPath);
+                    var img = p.AddImage(ImageSource.FromFile(tempWhatsPath));
                     img.Width = Unit.FromCentimeter(2);
                     img.Height = Unit.FromCentimeter(2);
 
@@ -760,7 +763,7 @@ namespace VALNOTRA.Formularios
             {
                 paraSubtitle.Format.Font.Name = "Segoe UI Semibold";
                 paraSubtitle.Format.Font.Size = 26;
-                paraSubtitle.Format.Font.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+                paraSubtitle.Format.Font.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
                 paraSubtitle.Format.Font.Bold = false;
 
                 this.lblFonteSelecionadaLastPage.Text = $"{paraSubtitle.Format.Font.Name}, {paraSubtitle.Format.Font.Size}pt, {Mensagens.COR}: {paraSubtitle.Format.Font.Color}";
@@ -771,7 +774,7 @@ namespace VALNOTRA.Formularios
                 // In custom mode, a size of 0 or less falls back to 18, not to the default of 26
                 // used just above.
                 paraSubtitle.Format.Font.Size = (FonteLastPage_Tamanho > 0 ? FonteLastPage_Tamanho : 18);
-                paraSubtitle.Format.Font.Color = MigraDoc.DocumentObjectModel.Color.FromRgb(FonteLastPage_Cor.R, FonteLastPage_Cor.G, FonteLastPage_Cor.B);
+                paraSubtitle.Format.Font.Color = new MigraDocCore.DocumentObjectModel.Color(FonteLastPage_Cor.R, FonteLastPage_Cor.G, FonteLastPage_Cor.B);
             }
 
 
@@ -813,7 +816,7 @@ namespace VALNOTRA.Formularios
                     var p = capaSection.AddParagraph();
                     p.Format.Alignment = ParagraphAlignment.Center;
                     p.Format.SpaceBefore = Unit.FromCentimeter(1); // Menor espaço
-                    var img = p.AddImage(tempLogoPath);
+                    var img = p.AddImage(ImageSource.FromFile(tempLogoPath));
                     img.Width = Unit.FromCentimeter(5);
                     img.LockAspectRatio = true;
                 }
@@ -851,7 +854,7 @@ namespace VALNOTRA.Formularios
                 {
                     var imgPara = capaSection.AddParagraph();
                     imgPara.Format.Alignment = ParagraphAlignment.Center;
-                    var img = imgPara.AddImage(_imagemPag1CaminhoPC);
+                    var img = imgPara.AddImage(ImageSource.FromFile(_imagemPag1CaminhoPC));
                     img.Width = Unit.FromCentimeter(12.5); // Ajuste o tamanho conforme necessário
                     img.LockAspectRatio = true;
                     imgPara.Format.SpaceAfter = Unit.FromCentimeter(1.5);
@@ -891,7 +894,7 @@ namespace VALNOTRA.Formularios
                     var Secao = capaSection.AddParagraph(secaoAtual ?? "");
                     Secao.Format.Font.Name = "Segoe UI Semibold";
                     Secao.Format.Font.Size = 18;
-                    Secao.Format.Font.Color = MigraDoc.DocumentObjectModel.Colors.DarkBlue;
+                    Secao.Format.Font.Color = MigraDocCore.DocumentObjectModel.Colors.DarkBlue;
                     Secao.Format.Alignment = ParagraphAlignment.Center;
                     Secao.Format.SpaceBefore = "1cm";
                     Secao.Format.SpaceAfter = "1.5cm";
@@ -908,7 +911,7 @@ namespace VALNOTRA.Formularios
                     var headerParagraph = capaSection.Headers.Primary.AddParagraph(secaoAtual ?? "");
                     headerParagraph.Format.Font.Name = "Segoe UI Semibold";
                     headerParagraph.Format.Font.Size = 18;
-                    headerParagraph.Format.Font.Color = MigraDoc.DocumentObjectModel.Colors.DarkBlue;
+                    headerParagraph.Format.Font.Color = MigraDocCore.DocumentObjectModel.Colors.DarkBlue;
                     headerParagraph.Format.Alignment = ParagraphAlignment.Center;
                     headerParagraph.Format.SpaceAfter = Unit.FromCentimeter(0.3);
 
@@ -940,7 +943,7 @@ namespace VALNOTRA.Formularios
                         string tempImagePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + ".png");
                         File.WriteAllBytes(tempImagePath, produto.imagem);
                         tempFiles.Add(tempImagePath);
-                        var image = row.Cells[0].AddImage(tempImagePath);
+                        var image = row.Cells[0].AddImage(ImageSource.FromFile(tempImagePath));
                         image.Width = Unit.FromCentimeter(3.5);
                         row.Cells[0].Format.Alignment = ParagraphAlignment.Center;
                     }
@@ -1035,7 +1038,7 @@ namespace VALNOTRA.Formularios
                     var p = capaSection.AddParagraph();
                     p.Format.Alignment = ParagraphAlignment.Center;
                     p.Format.SpaceBefore = Unit.FromCentimeter(1); // Menor espaço
-                    var img = p.AddImage(tempLogoPath);
+                    var img = p.AddImage(ImageSource.FromFile(tempLogoPath));
                     img.Width = Unit.FromCentimeter(5);
                     img.LockAspectRatio = true;
                 }
@@ -1077,7 +1080,7 @@ namespace VALNOTRA.Formularios
                 {
                     var imgPara = capaSection.AddParagraph();
                     imgPara.Format.Alignment = ParagraphAlignment.Center;
-                    var img = imgPara.AddImage(_imagemPag1CaminhoPC);
+                    var img = imgPara.AddImage(ImageSource.FromFile(_imagemPag1CaminhoPC));
                     img.Width = Unit.FromCentimeter(12.5); // Ajuste o tamanho conforme necessário
                     img.LockAspectRatio = true;
                     imgPara.Format.SpaceAfter = Unit.FromCentimeter(1.5);
@@ -1123,7 +1126,7 @@ namespace VALNOTRA.Formularios
                     headerParagraph.Format.SpaceBefore = Unit.FromCentimeter(1);
                     headerParagraph.Format.Font.Name = "Segoe UI Semibold";
                     headerParagraph.Format.Font.Size = 18;
-                    headerParagraph.Format.Font.Color = MigraDoc.DocumentObjectModel.Colors.DarkBlue;
+                    headerParagraph.Format.Font.Color = MigraDocCore.DocumentObjectModel.Colors.DarkBlue;
                     headerParagraph.Format.Alignment = ParagraphAlignment.Center;
                     headerParagraph.Format.SpaceAfter = Unit.FromCentimeter(0.3);
 
@@ -1143,7 +1146,7 @@ namespace VALNOTRA.Formularios
                         SecaoTitle.Format.Font.Size = 18;
                         SecaoTitle.Format.SpaceBefore = Unit.FromCentimeter(1);
                         SecaoTitle.Format.SpaceAfter = Unit.FromCentimeter(1.5);
-                        SecaoTitle.Format.Font.Color = MigraDoc.DocumentObjectModel.Colors.DarkBlue;
+                        SecaoTitle.Format.Font.Color = MigraDocCore.DocumentObjectModel.Colors.DarkBlue;
                         SecaoTitle.Format.Alignment = ParagraphAlignment.Center;
                     }
                 }
@@ -1169,7 +1172,7 @@ namespace VALNOTRA.Formularios
                         string tempImagePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + ".png");
                         File.WriteAllBytes(tempImagePath, produto.imagem);
                         tempFiles.Add(tempImagePath);
-                        var image = row.Cells[0].AddImage(tempImagePath);
+                        var image = row.Cells[0].AddImage(ImageSource.FromFile(tempImagePath));
                         image.Width = Unit.FromCentimeter(3.5);
                         row.Cells[0].Format.Alignment = ParagraphAlignment.Center;
                     }
@@ -1261,7 +1264,7 @@ namespace VALNOTRA.Formularios
                 style.Font.Name = "Segoe UI Semibold";
                 style.Font.Size = 40;
                 style.Font.Bold = false;
-                style.Font.Color = MigraDoc.DocumentObjectModel.Color.FromRgb(0, 0, 0); //Preto
+                style.Font.Color = new MigraDocCore.DocumentObjectModel.Color(0, 0, 0); //Preto
 
                 this.lblFonteSelecionada.Text = $"{style.Font.Name}, {style.Font.Size}pt, {Mensagens.COR}: {style.Font.Color}";
             }
@@ -1270,7 +1273,7 @@ namespace VALNOTRA.Formularios
                 style.Font.Name = !string.IsNullOrEmpty(FonteTitulo_Nome) ? FonteTitulo_Nome : "Segoe UI Semibold";
                 // A custom title size of 0 or less falls back to 24. The default branch uses 40.
                 style.Font.Size = (FonteTitulo_Tamanho > 0 ? FonteTitulo_Tamanho : 24);
-                style.Font.Color = MigraDoc.DocumentObjectModel.Color.FromRgb(FonteTitulo_Cor.R, FonteTitulo_Cor.G, FonteTitulo_Cor.B);
+                style.Font.Color = new MigraDocCore.DocumentObjectModel.Color(FonteTitulo_Cor.R, FonteTitulo_Cor.G, FonteTitulo_Cor.B);
             }
 
             // Bold, spacing and centring are applied after either branch, so they hold for both
@@ -1365,7 +1368,7 @@ namespace VALNOTRA.Formularios
             // 1) Adiciona a imagem no cabeçalho (todas as páginas)
             HeaderFooter header = section.Headers.Primary;
             string? path = @"C:\Dormeno\Imagens\natal11.jpg";
-            Image img = header.AddImage(path);
+            Image img = header.AddImage(ImageSource.FromFile(path));
             img.LockAspectRatio = false; // Permite "achatar" a moldura na página
             img.RelativeVertical = RelativeVertical.Page;
             img.RelativeHorizontal = RelativeHorizontal.Page;
@@ -1462,7 +1465,7 @@ namespace VALNOTRA.Formularios
             File.Copy(imagePath, tempFile, true);
 
             // Adiciona ao PDF como moldura
-            Image img = section.Headers.Primary.AddImage(tempFile);
+            Image img = section.Headers.Primary.AddImage(ImageSource.FromFile(tempFile));
             img.LockAspectRatio = false;
             img.RelativeVertical = RelativeVertical.Page;
             img.RelativeHorizontal = RelativeHorizontal.Page;
