@@ -1,4 +1,5 @@
 using System.IO;
+using System.Net.Http.Json;
 using System.Windows.Forms;
 using Dormeno.Common;
 using Dormeno.Shared;
@@ -16,6 +17,8 @@ public class CatalogoTests
 
     private static FrmCatalogo Abrir()
     {
+        // A product without a picture is listed too.
+        ApiService.Client.PostAsJsonAsync("api/produtos", new Produto { tipoproduto = "PRODUTO", nomeproduto = "BOLO SEM FOTO", unidade = "UN", IDsecao = 1 }).Result.EnsureSuccessStatusCode();
         var f = Ui.Executar(() => { var c = new FrmCatalogo(); c.Show(); return c; });
         Ui.Esperar(() => Ui.Controle<DataGridView>(f, "grdProdutos").Rows.Count > 0 && Ui.Controle<ComboBox>(f, "cmbMolduras").Items.Count > 0);
         return f;

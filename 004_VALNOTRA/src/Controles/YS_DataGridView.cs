@@ -17,6 +17,19 @@ namespace VALNOTRA.Controles
             }
         }
 
+        private static readonly Bitmap ImagemVazia = new Bitmap(1, 1);
+
+        // Mono cannot draw a picture cell without a picture: it is shown blank instead.
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value == null && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                e.Value = ImagemVazia;
+                e.FormattingApplied = true;
+            }
+            base.OnCellFormatting(e);
+        }
+
         private void Religar(object sender, EventArgs e)
         {
             var fonte = DataSource;
