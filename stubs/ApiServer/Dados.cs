@@ -57,6 +57,8 @@ public class Dados
     public ConfigPedido configPedido { get; set; } = new();
     /// <summary>Page frames for the catalogue.</summary>
     public List<MoldurasDTO> molduras { get; set; } = new();
+    /// <summary>Received invoices (moventrada).</summary>
+    public List<NFe> nfes { get; set; } = new();
 
     /// <summary>Passwords are kept only as hashes; the seed's plain ones are hashed on load.</summary>
     public static Dados Carregar(string caminho)

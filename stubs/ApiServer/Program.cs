@@ -382,6 +382,17 @@ app.MapPost("/api/cardex/ajuste", (HttpContext ctx, AjusteEstoqueRequest ajuste)
     }
 });
 
+// Received invoices with the issuer's name when the issuer is a supplier.
+app.MapGet("/api/importanfe", () =>
+{
+    lock (trava)
+    {
+        foreach (var n in dados.nfes)
+            n.nome_emissor = dados.clientes.FirstOrDefault(c => c.ID == n.IDfornec && TemTipo(c, 1))?.nome;
+        return Results.Json(dados.nfes);
+    }
+});
+
 app.MapGet("/api/molduras", () => { lock (trava) return Results.Json(dados.molduras); });
 // The store's profile; the Instagram and WhatsApp pictures are made on each request, as the
 // back end does, here as plain squares in each network's colour.

@@ -209,7 +209,9 @@ namespace VALNOTRA.Codigos
             var colunas = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             string pasta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Braritor");
             Directory.CreateDirectory(pasta);
-            string caminho = Path.Combine(pasta, $"{nomeArquivo}_{DateTime.Now:yyyyMMdd_HHmmss}.xlsx");
+            // A name ending in .xlsx is the whole path the caller chose.
+            string caminho = nomeArquivo.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase) ? nomeArquivo : Path.Combine(pasta, $"{nomeArquivo}_{DateTime.Now:yyyyMMdd_HHmmss}.xlsx");
+            nomeArquivo = Path.GetFileNameWithoutExtension(nomeArquivo.Split('\\', '/').Last());
             using (var planilha = new ClosedXML.Excel.XLWorkbook())
             {
                 var aba = planilha.Worksheets.Add(nomeArquivo.Length > 31 ? nomeArquivo.Substring(0, 31) : nomeArquivo);
@@ -353,6 +355,18 @@ namespace VALNOTRA.Codigos
             if (IsFileInUse(caminho)) return false;
             File.Delete(caminho);
             return true;
+        }
+
+        /// <summary>
+        /// The fields a list can be searched by, as the search combo shows them.
+        /// </summary>
+        public static List<string> GerarListaBusca(string tabela)
+        {
+            return tabela switch
+            {
+                "notasfiscais" => new List<string> { Mensagens.CODIGO, "NFe", Mensagens.FORNECEDOR.Trim(), Mensagens.EMISSAO, Mensagens.VALORTOTAL },
+                _ => new List<string> { Mensagens.CODIGO }
+            };
         }
 
         /// <summary>

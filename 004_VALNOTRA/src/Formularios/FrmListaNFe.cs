@@ -18,7 +18,17 @@ public class FrmListaNFe : FrmBaseNew
 {
     private uint IDcad;
     private int idfornec;
+    private List<NFe> _lista = new List<NFe>();
     public NFe? NFeSelecionada { get; private set; }
+
+    public enum ModoLocaliza { Seleciona, Documento }
+
+    public ModoLocaliza Modo { get; set; }
+
+    /// <summary>
+    /// Opens the list of every supplier's notes in the given mode.
+    /// </summary>
+    public FrmListaNFe(ModoLocaliza modo) : this(0) => Modo = modo;
 
 
     /// <summary>
@@ -37,6 +47,7 @@ public class FrmListaNFe : FrmBaseNew
         List<NFe> lstnfe = new List<NFe>();
         // A null JSON body becomes an empty list, so the grid binds to zero rows instead of null.
         lstnfe = await ApiService.Client.GetFromJsonAsync<List<NFe>>(aspMethod) ?? new();
+        _lista = lstnfe;
         SortableBindingList<NFe> listaSortavel = new SortableBindingList<NFe>(lstnfe);
         bindingSourceListaNFe.DataSource = listaSortavel;
 
@@ -66,19 +77,12 @@ public class FrmListaNFe : FrmBaseNew
             if (txtDataInicial.MyValor != "0000-00-00" && txtDataFinal.MyValor == "0000-00-00")
                 vCondicaoSQL = " dataentrada >= '" + txtDataInicial.MyValor + "'  ";
         }
-        if (vCondicaoSQL != "" && vCondicaoFornec != "")
-        {
-            return;
-        }
-
-        if (vCondicaoSQL == "" && vCondicaoFornec != "")
-        {
-            return;
-        }
-
-        if (vCondicaoSQL != "" && vCondicaoFornec == "")
-        {
-        }
+        // The criteria built above are applied to the list loaded from the API.
+        DateTime? inicio = vCondicaoSQL != "" && txtDataInicial.MyValor != "0000-00-00" ? DateTime.Parse(txtDataInicial.MyValor) : null;
+        DateTime? fim = vCondicaoSQL != "" && txtDataFinal.MyValor != "0000-00-00" ? DateTime.Parse(txtDataFinal.MyValor) : null;
+        bindingSourceListaNFe.DataSource = new SortableBindingList<NFe>(_lista.Where(n =>
+            (vCondicaoFornec == "" || n.IDfornec == vIDFornec) &&
+            (inicio == null || n.dataentrada?.Date >= inicio) && (fim == null || n.dataentrada?.Date <= fim)).ToList());
     }
 
     private void FrmListaNFe_Load(object sender, EventArgs e)
@@ -266,7 +270,7 @@ public class FrmListaNFe : FrmBaseNew
         txtItensTT = new YS_Numericos();
         txtQtdeTT = new YS_Numericos();
         lblgrdTotais = new YS_Label();
-        grdNFe = new System.Windows.Forms.DataGridView();
+        grdNFe = new VALNOTRA.Controles.YS_DataGridView();
         ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
         modelonota = new System.Windows.Forms.DataGridViewTextBoxColumn();
         serienota = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -37,6 +37,11 @@ public static class Funcoes
     }
 
     /// <summary>
+    /// True when the first date is not after the second, so the pair makes a period.
+    /// </summary>
+    public static bool CompararDatas(DateTime inicio, DateTime fim) => inicio.Date <= fim.Date;
+
+    /// <summary>
     /// A plain address check: something@domain.tld, without spaces.
     /// </summary>
     public static bool EmailValido(string email)
