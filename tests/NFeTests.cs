@@ -73,7 +73,7 @@ public class NFeTests
         finally
         {
             File.Delete(arquivo);
-            Directory.Delete(pasta);
+            if (Directory.Exists(pasta)) Directory.Delete(pasta, true);
         }
     }
 }
