@@ -3514,5 +3514,158 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("LblTotal", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Estoque.
+        /// </summary>
+        public static string TituloEstoque {
+            get {
+                return ResourceManager.GetString("TituloEstoque", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Somente abaixo do mínimo.
+        /// </summary>
+        public static string LblAbaixoMinimo {
+            get {
+                return ResourceManager.GetString("LblAbaixoMinimo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Filtrar.
+        /// </summary>
+        public static string BotaoFiltrar {
+            get {
+                return ResourceManager.GetString("BotaoFiltrar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Movimentação de Estoque.
+        /// </summary>
+        public static string TituloCardex {
+            get {
+                return ResourceManager.GetString("TituloCardex", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Seções de Produtos.
+        /// </summary>
+        public static string TituloSecoes {
+            get {
+                return ResourceManager.GetString("TituloSecoes", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Renomear.
+        /// </summary>
+        public static string BotaoRenomear {
+            get {
+                return ResourceManager.GetString("BotaoRenomear", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Desativar.
+        /// </summary>
+        public static string BotaoInativar {
+            get {
+                return ResourceManager.GetString("BotaoInativar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Saldo.
+        /// </summary>
+        public static string ColSaldo {
+            get {
+                return ResourceManager.GetString("ColSaldo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Saldo por embalagem.
+        /// </summary>
+        public static string ColSaldoEmbalagem {
+            get {
+                return ResourceManager.GetString("ColSaldoEmbalagem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Custo.
+        /// </summary>
+        public static string ColCusto {
+            get {
+                return ResourceManager.GetString("ColCusto", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Tipo.
+        /// </summary>
+        public static string ColTipo {
+            get {
+                return ResourceManager.GetString("ColTipo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Entrada.
+        /// </summary>
+        public static string ColEntrada {
+            get {
+                return ResourceManager.GetString("ColEntrada", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Saída.
+        /// </summary>
+        public static string ColSaidaQtde {
+            get {
+                return ResourceManager.GetString("ColSaidaQtde", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Usuário.
+        /// </summary>
+        public static string ColUsuario {
+            get {
+                return ResourceManager.GetString("ColUsuario", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Motivo.
+        /// </summary>
+        public static string ColMotivo {
+            get {
+                return ResourceManager.GetString("ColMotivo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Inativo.
+        /// </summary>
+        public static string ColInativo {
+            get {
+                return ResourceManager.GetString("ColInativo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Todos.
+        /// </summary>
+        public static string TodosTipos {
+            get {
+                return ResourceManager.GetString("TodosTipos", resourceCulture);
+            }
+        }
     }
 }

@@ -247,6 +247,37 @@ app.MapGet("/{pais:regex(^(us|es)$)}/{codigo}", (string pais, string codigo) =>
 
 // Products, sections, units.
 app.MapGet("/api/secao", () => { lock (trava) return Results.Json(dados.secoes); });
+
+// Sections: a name already used by another section is refused.
+IResult GravarSecao(HttpContext ctx, Secao secao, int? id)
+{
+    lock (trava)
+    {
+        if (dados.secoes.Any(s => s.ID != id && string.Equals(s.nomesecao.Trim(), secao.nomesecao.Trim(), StringComparison.OrdinalIgnoreCase)))
+            return Erro(ctx, 409, "ErroSecaoNomeExistente");
+        var atual = dados.secoes.FirstOrDefault(s => s.ID == id);
+        if (id != null && atual == null) return Results.NotFound();
+        if (atual == null)
+        {
+            secao.ID = dados.secoes.Select(s => s.ID).DefaultIfEmpty().Max() + 1;
+            dados.secoes.Add(secao);
+        }
+        else atual.nomesecao = secao.nomesecao;
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "SucessoSalvar"), IDreg = atual?.ID ?? secao.ID });
+    }
+}
+app.MapPost("/api/secao", (HttpContext ctx, Secao s) => GravarSecao(ctx, s, null));
+app.MapPut("/api/secao/{id:int}", (HttpContext ctx, int id, Secao s) => GravarSecao(ctx, s, id));
+app.MapPut("/api/secao/inativar/{id:int}", (HttpContext ctx, int id) =>
+{
+    lock (trava)
+    {
+        var secao = dados.secoes.FirstOrDefault(s => s.ID == id);
+        if (secao == null) return Results.NotFound();
+        secao.inativo = 1;
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "SucessoSecaoInativada"), IDreg = id });
+    }
+});
 app.MapGet("/api/unidades", () => { lock (trava) return Results.Json(dados.unidades); });
 
 ListaProduto Resumo(Produto p) => new ListaProduto { ID = p.ID, nomeproduto = p.nomeproduto, descricao_catalogo = p.descricao_catalogo, precovenda = p.precovenda,
@@ -359,6 +390,38 @@ app.MapGet("/api/cardex/saldos/{id:int}", (int id) =>
         decimal saldo = movimentos.Sum(c => (c.quantidade ?? 0) - (c.qtdesaida ?? 0));
         decimal emb = dados.produtos.FirstOrDefault(p => p.ID == id)?.qtdeembalagem ?? 0;
         return Results.Json(new SaldosEstoque { SaldoPadrao = saldo, SaldoPorEmbalagem = emb > 0 ? Math.Round(saldo / emb, 4) : saldo });
+    }
+});
+
+// Stock list: balance = entries less exits of each product; estoquemin keeps those below minimum.
+app.MapGet("/api/estoque", (string? tipoproduto, bool? estoquemin) =>
+{
+    lock (trava)
+    {
+        var lista = dados.produtos.Where(p => p.inativo == 0 && (string.IsNullOrEmpty(tipoproduto) || p.tipoproduto == tipoproduto)).Select(p =>
+        {
+            decimal saldo = dados.cardex.Where(c => c.IDproduto == p.ID).Sum(c => (c.quantidade ?? 0) - (c.qtdesaida ?? 0));
+            return (p, saldo);
+        }).Where(x => estoquemin != true || x.saldo < (x.p.estoque_minimo ?? 0)).Select(x => new EstoqueDTO
+        {
+            ID = x.p.ID, tipoproduto = x.p.tipoproduto, nomeproduto = x.p.nomeproduto, nickproduto = x.p.nickproduto, tipoemb = x.p.tipoemb,
+            nomesecao = dados.secoes.FirstOrDefault(s => s.ID == x.p.IDsecao)?.nomesecao, unidade = x.p.unidade, unidadeequiv = x.p.unidadeequiv,
+            unidademedida_equiv_custo = x.p.unidademedida_equiv_custo, precocusto = x.p.precocusto, outroscustos = x.p.outroscustos,
+            saldoatual = x.saldo, saldoatualporemb = (x.p.qtdeembalagem ?? 0) > 0 ? Math.Round(x.saldo / x.p.qtdeembalagem!.Value, 4) : x.saldo
+        }).OrderBy(e => e.nomeproduto).ToList();
+        return Results.Json(lista);
+    }
+});
+
+// Ledger of a product: movements in date order with the running balance.
+app.MapGet("/api/cardex/{id:int}", (int id) =>
+{
+    lock (trava)
+    {
+        decimal saldo = 0;
+        var movimentos = dados.cardex.Where(c => c.IDproduto == id).OrderBy(c => c.datamov).ThenBy(c => c.ID).ToList();
+        foreach (var c in movimentos) c.saldo = saldo += (c.quantidade ?? 0) - (c.qtdesaida ?? 0);
+        return Results.Json(movimentos);
     }
 });
 

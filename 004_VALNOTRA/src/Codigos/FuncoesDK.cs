@@ -138,6 +138,19 @@ namespace VALNOTRA.Codigos
         }
 
         /// <summary>
+        /// The product types by their names in the user's language (value: the API's name),
+        /// with "all" first when asked.
+        /// </summary>
+        public static void PreencherComboTipoProduto(ComboBox combo, bool incluirTodos)
+        {
+            var tipos = ListaTipoProduto().Select(t => new ComboTipoPessoa { Chave = t, Descricao = Mensagens.ResourceManager.GetString(t) ?? t }).ToList();
+            if (incluirTodos) tipos.Insert(0, new ComboTipoPessoa { Chave = "", Descricao = Mensagens.TodosTipos });
+            combo.DisplayMember = nameof(ComboTipoPessoa.Descricao);
+            combo.ValueMember = nameof(ComboTipoPessoa.Chave);
+            combo.DataSource = tipos;
+        }
+
+        /// <summary>
         /// Fills the combo with the units of measure of the API (GET api/unidades). With a unit
         /// given, only the units that measure the same thing, and the equivalent unit, are listed.
         /// </summary>
