@@ -38,7 +38,8 @@ public class NFeTests
         Assert.Equal(new[] { "1001", "2044" }, Linhas(f).Select(n => n.numnota).OrderBy(n => n));
         Ui.Executar(() => Ui.Controle<YS_Datas>(f, "txtDataFinal").Text = "");
         LoginTests.Clicar(f, "cmdPesquisar");
-        Assert.Equal(3, Linhas(f).Count);
+        Assert.Subset(Linhas(f).Select(n => n.numnota).ToHashSet(), new HashSet<string> { "1001", "2044", "1035" });
+        Assert.All(Linhas(f), n => Assert.True(n.dataentrada >= new DateTime(2026, 11, 1)));
         Ui.Executar(() => f.Dispose());
     }
 

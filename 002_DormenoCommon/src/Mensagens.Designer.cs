@@ -3667,5 +3667,59 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("TodosTipos", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Entrada de Compras.
+        /// </summary>
+        public static string TituloCompras {
+            get {
+                return ResourceManager.GetString("TituloCompras", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Nº da nota:.
+        /// </summary>
+        public static string LblNumeroNota {
+            get {
+                return ResourceManager.GetString("LblNumeroNota", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Série:.
+        /// </summary>
+        public static string LblSerie {
+            get {
+                return ResourceManager.GetString("LblSerie", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Qtde por unidade:.
+        /// </summary>
+        public static string LblQtdePorEmbalagem {
+            get {
+                return ResourceManager.GetString("LblQtdePorEmbalagem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Total da nota:.
+        /// </summary>
+        public static string LblTotalNota {
+            get {
+                return ResourceManager.GetString("LblTotalNota", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Informe o fornecedor..
+        /// </summary>
+        public static string ErroFornecedorObrigatorio {
+            get {
+                return ResourceManager.GetString("ErroFornecedorObrigatorio", resourceCulture);
+            }
+        }
     }
 }

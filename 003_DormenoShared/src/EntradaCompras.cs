@@ -20,6 +20,8 @@ public class EntradaCompras
     /// Defaults to empty rather than null so inserts never send NULL.
     /// </summary>
     public string numerogeral { get; set; } = string.Empty;           // varchar(18) numerogeral
+    public string serienota { get; set; } = string.Empty;
+    public DateTime? dataemissao { get; set; }
     public string observacao { get; set; } = string.Empty; // text observacao
     /// <summary>
     /// Items are saved separately from the header record.

@@ -26,6 +26,8 @@ public class ItemCompraViewModel
     }
 
     public decimal quantidade { get; set; }
+    /// <summary>How many of the product's own unit one bought unit holds (1 in its own unit).</summary>
+    public decimal qtdeembalagem { get; set; } = 1;
     public decimal valorunitario { get; set; }
     public decimal valortotal { get; set; }
 }

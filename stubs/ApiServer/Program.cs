@@ -393,6 +393,33 @@ app.MapGet("/api/cardex/saldos/{id:int}", (int id) =>
     }
 });
 
+// A purchase: an invoice entry and, for each item, a stock entry in the product's own unit.
+app.MapPost("/api/compras", (HttpContext ctx, EntradaCompras entrada) =>
+{
+    lock (trava)
+    {
+        var nfe = new NFe
+        {
+            ID = dados.nfes.Select(n => n.ID).DefaultIfEmpty().Max() + 1, modelonota = "55", serienota = entrada.serienota, numnota = entrada.numerogeral,
+            dataentrada = DateTime.Now, dataemissao = entrada.dataemissao, IDfornec = entrada.IDfornec, valortotalnota = entrada.valortotalnota
+        };
+        dados.nfes.Add(nfe);
+        foreach (var item in entrada.itensentradacompras)
+        {
+            var produto = dados.produtos.FirstOrDefault(p => p.ID == item.IDproduto);
+            if (produto == null) continue;
+            decimal quantidade = item.quantidade * (item.qtdeembalagem > 0 ? item.qtdeembalagem : 1);
+            dados.cardex.Add(new Cardex
+            {
+                ID = dados.cardex.Select(c => c.ID).DefaultIfEmpty().Max() + 1, IDproduto = produto.ID, tipomov = 1, datamov = DateTime.Now,
+                quantidade = quantidade, qtdesaida = 0, solicitante = "COMPRA", origemsolic = "ALMOXARIFADO", refsolic = $"NF {entrada.numerogeral}",
+                unidadeemb = produto.unidade, usuario = UsuarioDaSessao(ctx).nome
+            });
+        }
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "SucessoSalvar"), IDreg = nfe.ID }, statusCode: 201);
+    }
+});
+
 // Stock list: balance = entries less exits of each product; estoquemin keeps those below minimum.
 app.MapGet("/api/estoque", (string? tipoproduto, bool? estoquemin) =>
 {
