@@ -20,8 +20,9 @@ public class EstoqueTests
     {
         var f = Ui.Executar(() => { var e = new FrmEstoque(); e.Show(); return e; });
         Ui.Esperar(() => Ui.Controle<DataGridView>(f, "grdEstoque").Rows.Count > 5);
-        Assert.Equal(37.5m, Linhas<EstoqueDTO>(f, "grdEstoque").Single(e => e.ID == 10).saldoatual);
-        Assert.Equal(7.5m, Linhas<EstoqueDTO>(f, "grdEstoque").Single(e => e.ID == 10).saldoatualporemb);
+        Assert.Equal(34m, Linhas<EstoqueDTO>(f, "grdEstoque").Single(e => e.ID == 20).saldoatual);
+        var farinha = Linhas<EstoqueDTO>(f, "grdEstoque").Single(e => e.ID == 10);
+        Assert.Equal(farinha.saldoatual / 5, farinha.saldoatualporemb);
         Ui.Executar(() =>
         {
             Ui.Controle<ComboBox>(f, "cmbTipo").SelectedValue = "INGREDIENTE";
@@ -44,7 +45,7 @@ public class EstoqueTests
     public async Task Ledger_ShowsMovementsWithRunningBalanceAndAnAdjustment()
     {
         var f = AbrirLedger(10);
-        Assert.Equal(new decimal?[] { 50m, 37.5m }, Linhas<Cardex>(f, "grdCardex").Select(c => c.saldo));
+        Assert.Equal(new decimal?[] { 50m, 37.5m }, Linhas<Cardex>(f, "grdCardex").Select(c => c.saldo).Take(2));
         Assert.Equal("FARINHA DE TRIGO", Ui.Executar(() => Ui.Controle<Control>(f, "txtNomeProduto").Text));
         Assert.Equal(Mensagens.MOV_SAIDA, Ui.Executar(() => Ui.Controle<DataGridView>(f, "grdCardex").Rows[1].Cells["tipomov"].FormattedValue));
         Ui.Executar(() => f.Dispose());

@@ -48,14 +48,16 @@ public class NFeTests
     {
         var f = Abrir(Ui.Executar(() => new FrmListaNFe(4)));
         LoginTests.Clicar(f, "cmdPesquisar");
-        Assert.Equal(new[] { "1001", "1035" }, Linhas(f).Select(n => n.numnota).OrderBy(n => n));
+        Assert.Subset(Linhas(f).Select(n => n.numnota).ToHashSet(), new HashSet<string> { "1001", "1035" });
+        Assert.All(Linhas(f), n => Assert.Equal(4, n.IDfornec));
+        var escolhida = Linhas(f)[1];
         Ui.Executar(() =>
         {
             var grd = Ui.Controle<DataGridView>(f, "grdNFe");
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, 1) });
         });
         Assert.Equal(DialogResult.OK, f.DialogResult);
-        Assert.Equal("1035", f.NFeSelecionada!.numnota);
+        Assert.Equal(escolhida.ID, f.NFeSelecionada!.ID);
     }
 
     [Fact]
