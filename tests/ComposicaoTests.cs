@@ -112,7 +112,7 @@ public class ComposicaoTests
         decimal novoTotal = Ui.Executar(() => Ui.Controle<YS_Numericos>(f, "txtestoqueatual").MyDec) + 8;
         Ui.Iniciar(() => Ui.Controle<Button>(f, "cmdAcertarEstoque").PerformClick());
         // The question box: type the new total and confirm.
-        var pergunta = Ui.EsperarJanela<Form>(j => j != f && j.Controls.OfType<TextBox>().Any());
+        var pergunta = Ui.EsperarJanela<Form>(j => j.GetType().Namespace?.StartsWith("VALNOTRA") != true && j.Controls.OfType<TextBox>().Any() && j.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.OK));
         Ui.Executar(() =>
         {
             pergunta.Controls.OfType<TextBox>().First().Text = novoTotal.ToString();

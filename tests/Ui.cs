@@ -63,12 +63,20 @@ public static class Ui
         }
     }
 
-    public static void Executar(Action acao) => marshal.Invoke(acao);
+    // The calling thread's culture flows into the call: it follows the program's process-wide
+    // culture (the user's system, then the signed-in user's), whichever thread the test runs on.
+    private static void Cultura()
+    {
+        Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture;
+        Thread.CurrentThread.CurrentUICulture = CultureInfo.DefaultThreadCurrentUICulture;
+    }
 
-    public static T Executar<T>(Func<T> funcao) => (T)marshal.Invoke(funcao);
+    public static void Executar(Action acao) { Cultura(); marshal.Invoke(acao); }
+
+    public static T Executar<T>(Func<T> funcao) { Cultura(); return (T)marshal.Invoke(funcao); }
 
     /// <summary>Starts an action that opens a modal window, without waiting for it.</summary>
-    public static void Iniciar(Action acao) => marshal.BeginInvoke(acao);
+    public static void Iniciar(Action acao) { Cultura(); marshal.BeginInvoke(acao); }
 
     /// <summary>Waits for a window of type T (that passes the filter) to be shown and returns it.</summary>
     public static T EsperarJanela<T>(Func<T, bool>? filtro = null) where T : Form
