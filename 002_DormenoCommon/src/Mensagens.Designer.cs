@@ -3721,5 +3721,122 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("ErroFornecedorObrigatorio", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Ordem de Produção.
+        /// </summary>
+        public static string TituloOrdemProducao {
+            get {
+                return ResourceManager.GetString("TituloOrdemProducao", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Ordens de Produção.
+        /// </summary>
+        public static string TituloMonitorOP {
+            get {
+                return ResourceManager.GetString("TituloMonitorOP", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Materiais Necessários.
+        /// </summary>
+        public static string TituloProdNecessario {
+            get {
+                return ResourceManager.GetString("TituloProdNecessario", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Produtos das OS em aberto.
+        /// </summary>
+        public static string BotaoTrazerOS {
+            get {
+                return ResourceManager.GetString("BotaoTrazerOS", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Ordem de produção:.
+        /// </summary>
+        public static string LblOrdemProducao {
+            get {
+                return ResourceManager.GetString("LblOrdemProducao", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Carregar.
+        /// </summary>
+        public static string BotaoCarregar {
+            get {
+                return ResourceManager.GetString("BotaoCarregar", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Por ordem de produção.
+        /// </summary>
+        public static string OpcaoPorOP {
+            get {
+                return ResourceManager.GetString("OpcaoPorOP", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Por produtos.
+        /// </summary>
+        public static string OpcaoPorProdutos {
+            get {
+                return ResourceManager.GetString("OpcaoPorProdutos", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Árvore de um produto.
+        /// </summary>
+        public static string OpcaoArvore {
+            get {
+                return ResourceManager.GetString("OpcaoArvore", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Necessário.
+        /// </summary>
+        public static string ColNecessario {
+            get {
+                return ResourceManager.GetString("ColNecessario", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Falta.
+        /// </summary>
+        public static string ColFaltante {
+            get {
+                return ResourceManager.GetString("ColFaltante", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Nível.
+        /// </summary>
+        public static string ColNivel {
+            get {
+                return ResourceManager.GetString("ColNivel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Situação:.
+        /// </summary>
+        public static string LblStatus {
+            get {
+                return ResourceManager.GetString("LblStatus", resourceCulture);
+            }
+        }
     }
 }

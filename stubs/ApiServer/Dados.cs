@@ -59,6 +59,8 @@ public class Dados
     public List<MoldurasDTO> molduras { get; set; } = new();
     /// <summary>Received invoices (moventrada).</summary>
     public List<NFe> nfes { get; set; } = new();
+    /// <summary>Production orders with their items.</summary>
+    public List<OrdemProducao> ordensProducao { get; set; } = new();
 
     /// <summary>Passwords are kept only as hashes; the seed's plain ones are hashed on load.</summary>
     public static Dados Carregar(string caminho)

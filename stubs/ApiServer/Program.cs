@@ -420,6 +420,160 @@ app.MapPost("/api/compras", (HttpContext ctx, EntradaCompras entrada) =>
     }
 });
 
+// Production. The composition of a product gives, per unit of it, the quantity of each component
+// in the component's unit; an explosion goes down through components that are themselves composed.
+decimal Saldo(int id) => dados.cardex.Where(c => c.IDproduto == id).Sum(c => (c.quantidade ?? 0) - (c.qtdesaida ?? 0));
+
+IEnumerable<(Produto pai, Produto comp, decimal qtde, int nivel)> Explodir(Produto p, decimal qtde, int nivel)
+{
+    foreach (var c in p.Composicao)
+    {
+        var comp = dados.produtos.FirstOrDefault(x => x.ID == c.IDprod);
+        if (comp == null) continue;
+        decimal q = (c.qtde ?? 0) * qtde;
+        yield return (p, comp, q, nivel);
+        if (comp.Composicao.Count > 0)
+            foreach (var sub in Explodir(comp, q, nivel + 1)) yield return sub;
+    }
+}
+
+void MovimentarEstoque(HttpContext ctx, int idProduto, decimal entrada, decimal saida, string referencia) =>
+    dados.cardex.Add(new Cardex
+    {
+        ID = dados.cardex.Select(c => c.ID).DefaultIfEmpty().Max() + 1, IDproduto = idProduto, tipomov = entrada > 0 ? 1 : 2, datamov = DateTime.Now,
+        quantidade = entrada, qtdesaida = saida, solicitante = "ORDEM_PRODUCAO", origemsolic = "PRODUCAO", refsolic = referencia,
+        unidadeemb = dados.produtos.FirstOrDefault(p => p.ID == idProduto)?.unidade, usuario = UsuarioDaSessao(ctx).nome
+    });
+
+void CompletarOP(OrdemProducao op)
+{
+    foreach (var i in op.itensdaOP)
+    {
+        var p = dados.produtos.FirstOrDefault(x => x.ID == i.IDproduto);
+        i.IDordemproducao = op.ID;
+        i.nomeproduto = p?.nomeproduto;
+        i.unidade = p?.unidade;
+        i.qtdeembalagem = p?.qtdeembalagem;
+    }
+}
+
+app.MapGet("/api/ordemproducao", () => { lock (trava) return Results.Json(dados.ordensProducao.OrderBy(o => o.ID).ToList()); });
+
+// Products of the open service orders, to be produced.
+app.MapGet("/api/ordemproducao/produtosabertos", () =>
+{
+    lock (trava)
+        return Results.Json(dados.ordensServico.Where(o => o.datafinalizacao == null).SelectMany(o => o.itensdaOS.Select(i => new ProdutoOsAberta
+        {
+            IDos = o.ID, ID_Prod = i.IDproduto, nomeproduto = i.nomeproduto, quantidade = i.quantidade ?? 0,
+            ehcomposto = dados.produtos.Any(p => p.ID == i.IDproduto && p.Composicao.Count > 0) ? 1 : 0
+        })).ToList());
+});
+
+app.MapPost("/api/ordemproducao", (OrdemProducao op) =>
+{
+    lock (trava)
+    {
+        op.ID = dados.ordensProducao.Select(o => o.ID).DefaultIfEmpty().Max() + 1;
+        op.data_cad = DateTime.Now;
+        op.status = "ABERTO";
+        op.datafinalizacao = null;
+        int n = 1;
+        foreach (var i in op.itensdaOP) i.ID = op.ID * 1000 + n++;
+        CompletarOP(op);
+        dados.ordensProducao.Add(op);
+        return Results.Json(op, statusCode: 201);
+    }
+});
+
+// Finishing takes the direct components out of stock and puts the products in; a product
+// without composition cannot be produced.
+app.MapPut("/api/ordemproducao/finalizar/{id:int}", (HttpContext ctx, int id) =>
+{
+    lock (trava)
+    {
+        var op = dados.ordensProducao.FirstOrDefault(o => o.ID == id);
+        if (op == null) return Results.NotFound();
+        if (op.datafinalizacao != null) return Erro(ctx, 409, "ErroEntradaProdutoAcabado");
+        var produtos = op.itensdaOP.Select(i => (i, p: dados.produtos.FirstOrDefault(x => x.ID == i.IDproduto))).ToList();
+        if (produtos.Any(x => x.p == null || x.p.Composicao.Count == 0)) return Erro(ctx, 409, "ErroEntradaProdutoAcabado");
+        foreach (var (item, produto) in produtos)
+        {
+            foreach (var c in produto!.Composicao)
+                MovimentarEstoque(ctx, c.IDprod, 0, (c.qtde ?? 0) * (item.quantidade ?? 0), $"OP {op.ID}");
+            MovimentarEstoque(ctx, produto.ID, item.quantidade ?? 0, 0, $"OP {op.ID}");
+        }
+        op.datafinalizacao = DateTime.Now;
+        op.status = "FINALIZADO";
+        return Results.Json(new { sucesso = true, mensagem = Texto(ctx, "SucessoProducaoFinalizada").Replace("[id]", id.ToString()) });
+    }
+});
+
+// Materials an order needs: the leaves of each product's explosion, with stock and what is missing.
+app.MapGet("/api/ordemproducao/produtosnecesbyop/{id:int}", (int id) =>
+{
+    lock (trava)
+    {
+        var op = dados.ordensProducao.FirstOrDefault(o => o.ID == id);
+        if (op == null) return Results.NotFound();
+        var linhas = op.itensdaOP.SelectMany(i =>
+        {
+            var p = dados.produtos.FirstOrDefault(x => x.ID == i.IDproduto);
+            return p == null ? [] : Explodir(p, i.quantidade ?? 0, 1).Where(x => x.comp.Composicao.Count == 0).Select(x =>
+            {
+                decimal saldo = Saldo(x.comp.ID);
+                return new ProdNecesByOP
+                {
+                    IDItemOrdem = i.ID, IDOrdemProducao = op.ID, IDProdutoPai = p.ID, QuantidadePai = i.quantidade ?? 0, IDComponente = x.comp.ID,
+                    QtdePorPai = i.quantidade > 0 ? x.qtde / i.quantidade.Value : 0, TotalNecessidade = x.qtde, Nome_Componente = x.comp.nomeproduto,
+                    UnidadeOriginal = x.comp.unidade, UnidadeConvertida = x.comp.unidade, UNID_PROD = x.comp.unidade, UNID_CUSTO = x.comp.unidademedida_custo ?? x.comp.unidade,
+                    QuantidadeConvertida = x.qtde, TotalNecessidadeConvertida = x.qtde, SaldoOriginal = saldo, qtdeFaltanteConvertida = Math.Max(0, x.qtde - saldo)
+                };
+            });
+        }).ToList();
+        return Results.Json(linhas);
+    }
+});
+
+// Materials for several products and quantities, summed by component.
+app.MapPost("/api/produtos/composicao-agregada", (ComposicaoAgregadaRequest pedido) =>
+{
+    lock (trava)
+    {
+        var folhas = pedido.ItensProducao.SelectMany(i =>
+        {
+            var p = dados.produtos.FirstOrDefault(x => x.ID == i.ProdutoId);
+            return p == null ? [] : Explodir(p, i.Quantidade, 1).Where(x => x.comp.Composicao.Count == 0);
+        });
+        return Results.Json(folhas.GroupBy(x => x.comp.ID).Select(g =>
+        {
+            var comp = g.First().comp;
+            decimal total = g.Sum(x => x.qtde), saldo = Saldo(comp.ID);
+            return new ComposicaoAgregadaDto { ID_Componente = comp.ID, Descricao_Componente = comp.nomeproduto, QtdeTotal = total, QtdeNecesTotal = total,
+                EstoqueAtual = saldo, QtdeFaltante = Math.Max(0, total - saldo), qtdeFaltanteConvertida = Math.Max(0, total - saldo), Unidade = comp.unidade };
+        }).OrderBy(c => c.Descricao_Componente).ToList());
+    }
+});
+
+// One product's composition tree, every level, for a quantity to produce.
+app.MapGet("/api/produtos/{id:int}/composicao-recursiva", (int id, string? qtdeProducao, HttpContext ctx) =>
+{
+    lock (trava)
+    {
+        var p = dados.produtos.FirstOrDefault(x => x.ID == id);
+        if (p == null) return Results.NotFound();
+        // The client formats the quantity in the culture of the signed-in user's country.
+        var pais = dados.paises.FirstOrDefault(x => x.ISO2 == UsuarioDaSessao(ctx).pais_ISO || x.ISO == UsuarioDaSessao(ctx).pais_ISO);
+        decimal qtde = decimal.TryParse(qtdeProducao, NumberStyles.Number, new CultureInfo(pais?.cultura ?? "pt-BR"), out var q) ? q : 1;
+        return Results.Json(Explodir(p, qtde, 1).Select(x =>
+        {
+            decimal saldo = Saldo(x.comp.ID);
+            return new ComposicaoRecursivaDto { Nivel = x.nivel, ID_Componente = x.comp.ID, Descricao_Componente = x.comp.nomeproduto, qtde = x.qtde, unidade = x.comp.unidade,
+                ID_Pai = x.pai.ID, Descricao_Pai = x.pai.nomeproduto, QtdeNeces = x.qtde, EstoqueAtual = saldo, QtdeFaltante = Math.Max(0, x.qtde - saldo), qtdeFaltanteConvertida = Math.Max(0, x.qtde - saldo) };
+        }).ToList());
+    }
+});
+
 // Stock list: balance = entries less exits of each product; estoquemin keeps those below minimum.
 app.MapGet("/api/estoque", (string? tipoproduto, bool? estoquemin) =>
 {
