@@ -239,38 +239,38 @@ namespace Braritor
 
         private void cmdListarReceita_Click(object sender, EventArgs e)
         {
-            CarregarListadeProdutos(TipoProduto.Receita);
+            CarregarListadeProdutos(TipoProduto.RECEITA);
         }
 
         private void cmdListarIngrediente_Click(object sender, EventArgs e)
         {
-            CarregarListadeProdutos(TipoProduto.Ingrediente);
+            CarregarListadeProdutos(TipoProduto.INGREDIENTE);
         }
 
         private void cmdListarEmbalagem_Click(object sender, EventArgs e)
         {
-            CarregarListadeProdutos(TipoProduto.Embalagem);
+            CarregarListadeProdutos(TipoProduto.EMBALAGEM);
 
         }
 
         private void cmdListarDecoracao_Click(object sender, EventArgs e)
         {
-            CarregarListadeProdutos(TipoProduto.Decoracao);
+            CarregarListadeProdutos(TipoProduto.DECORACAO);
         }
 
         private void cmdListaMaquinasEquip_Click(object sender, EventArgs e)
         {
-            CarregarListadeProdutos(TipoProduto.MaquinaEquipamento);
+            CarregarListadeProdutos(TipoProduto.MAQUINAS_EQUIPAMENTOS);
         }
 
         private void cmdListarProduto_Click(object sender, EventArgs e)
         {
-            CarregarListadeProdutos(TipoProduto.Produto);
+            CarregarListadeProdutos(TipoProduto.PRODUTO);
         }
 
         private void cmdSemi_Acabado_Click(object sender, EventArgs e)
         {
-            CarregarListadeProdutos(TipoProduto.Semi_Acabado);
+            CarregarListadeProdutos(TipoProduto.SEMI_ACABADO);
         }
 
         private void cmdLAB_Click(object sender, EventArgs e)

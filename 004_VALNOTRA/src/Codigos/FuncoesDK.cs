@@ -337,6 +337,17 @@ namespace VALNOTRA.Codigos
             return pasta;
         }
 
+        /// <summary>
+        /// The server's date and time, for the panel's footer.
+        /// </summary>
+        public static Task<DateTime> DataHojeAPI() => new ApiGeral().GetServerDateTimeAsync();
+
+        /// <summary>
+        /// Version of the running program, as the panel's footer shows it.
+        /// </summary>
+        public static string ObterVersaoDaAplicacao() =>
+            (System.Reflection.Assembly.GetEntryAssembly() ?? System.Reflection.Assembly.GetCallingAssembly()).GetName().Version.ToString();
+
         public static void CriaDiretorio(string pasta)
         {
             try { Directory.CreateDirectory(pasta); }

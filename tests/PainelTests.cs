@@ -1,0 +1,59 @@
+using System.Windows.Forms;
+using Dormeno.Common;
+using VALNOTRA.Codigos;
+using VALNOTRA;
+using VALNOTRA.Formularios;
+using Braritor;
+using Braritor.Formularios;
+using Xunit;
+
+namespace Braritor.Tests;
+
+/// <summary>The main panel the program shows after the login.</summary>
+public class PainelTests
+{
+    public PainelTests() => LoginTests.Entrar();
+
+    private static Painel Abrir()
+    {
+        var f = Ui.Executar(() => { var p = new Painel(); p.Show(); return p; });
+        Ui.Esperar(() => Ui.Controle<Label>(f, "txtData").Text.Contains(FuncoesDK.pais_ISO));
+        return f;
+    }
+
+    [Fact]
+    public void Footer_ShowsVersionUserAndServerDateAndTheCurrentLanguageIsDisabled()
+    {
+        var f = Abrir();
+        Assert.Contains(DateTime.Today.ToShortDateString(), Ui.Executar(() => Ui.Controle<Label>(f, "txtData").Text));
+        Assert.StartsWith(Mensagens.LblUsuario + ": Ana", Ui.Executar(() => Ui.Controle<Label>(f, "txtUsuario").Text));
+        Assert.Equal((false, true, true), Ui.Executar(() => (Ui.Controle<Button>(f, "cmdPortugues").Enabled, Ui.Controle<Button>(f, "cmdIngles").Enabled, Ui.Controle<Button>(f, "cmdEspanhol").Enabled)));
+        LoginTests.Clicar(f, "cmdSair");
+        Assert.True(Ui.Executar(() => f.IsDisposed));
+    }
+
+    [Fact]
+    public void EveryButton_OpensItsForm()
+    {
+        var f = Abrir();
+        var botoes = new (string, Type)[]
+        {
+            ("cmdClientes", typeof(FrmLocalizaReg)), ("cmdFornecedores", typeof(FrmLocalizaReg)), ("cmdMonitorOS", typeof(FrmMonitorOS_K)),
+            ("cmdMonitorOrcamento", typeof(FrmMonitorOrcamento)), ("cmdListarProduto", typeof(FrmLocalizaProd)), ("cmdSemi_Acabado", typeof(FrmLocalizaProd)),
+            ("cmdListarReceita", typeof(FrmLocalizaProd)), ("cmdListarIngrediente", typeof(FrmLocalizaProd)), ("cmdListarEmbalagem", typeof(FrmLocalizaProd)),
+            ("cmdListarDecoracao", typeof(FrmLocalizaProd)), ("cmdListaMaquinasEquip", typeof(FrmLocalizaProd)), ("cmdSecao", typeof(FrmListaSecao)),
+            ("cmdEstqoue", typeof(FrmEstoque)), ("cmdCardex", typeof(FrmCardex)), ("cmdCompras", typeof(FrmIncluirCompras)), ("cmdListaNFe", typeof(FrmListaNFe)),
+            ("cmdOP", typeof(FrmOrdemProducao)), ("cmdMonitorOP", typeof(FrmMonitorOP)), ("cmdRequisaoMat", typeof(FrmRelatorioProdNecessario)),
+            ("cmdRelNecProd", typeof(FrmRelatorioProdNecessario)), ("cmdCatalogo", typeof(FrmCatalogo)), ("cmdPainelUsuario", typeof(FrmExibeCadastroUsuario)),
+        };
+        foreach (var (botao, tipo) in botoes)
+        {
+            Ui.Iniciar(() => Ui.Controle<Button>(f, botao).PerformClick());
+            Form? janela = null;
+            Ui.Esperar(() => (janela = Application.OpenForms.Cast<Form>().FirstOrDefault(j => j.GetType() == tipo && j.Visible)) != null);
+            Ui.Executar(() => janela!.Close());
+            Ui.Esperar(() => !janela!.Visible);
+        }
+        Ui.Executar(() => f.Dispose());
+    }
+}
