@@ -56,4 +56,25 @@ public class PainelTests
         }
         Ui.Executar(() => f.Dispose());
     }
+
+    [Fact]
+    public void UpdateCheck_ShowsTheUpdateFormForANewerVersionOnly()
+    {
+        string xml = Path.Combine(Path.GetTempPath(), "update.xml");
+        var verificar = typeof(Program).GetMethod("VerificarAtualizacao", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!;
+        Ui.MudarConfiguracao("UpdateXmlUrl", new Uri(xml).AbsoluteUri);
+        try
+        {
+            File.WriteAllText(xml, "<item><version>99.0.0.0</version><changelog>http://127.0.0.1:5080/updates/changelog.html</changelog><mandatory>false</mandatory></item>");
+            Ui.Iniciar(() => verificar.Invoke(null, null));
+            var atualizacao = Ui.EsperarJanela<Form>(j => j.Text == "Update");
+            Assert.Contains("→ 99.0.0.0", Ui.Executar(() => atualizacao.Controls["lblVersoes"].Text));
+            Ui.Executar(() => atualizacao.Close());
+
+            File.WriteAllText(xml, "<item><version>0.0.0.1</version><mandatory>false</mandatory></item>");
+            Ui.Executar(() => verificar.Invoke(null, null));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), j => j.Text == "Update");
+        }
+        finally { Ui.MudarConfiguracao("UpdateXmlUrl", "http://127.0.0.1:5080/updates/update.xml"); }
+    }
 }

@@ -132,7 +132,7 @@ namespace Braritor
                     }
                 }
             };
-            AutoUpdater.Start("https://software.example/updates/update.xml");
+            AutoUpdater.Start(System.Configuration.ConfigurationManager.AppSettings["UpdateXmlUrl"] ?? "https://software.example/updates/update.xml");
         }
 
         static void ConfigurarCulturaGlobal()

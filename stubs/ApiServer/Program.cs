@@ -51,6 +51,8 @@ app.Use(async (ctx, next) =>
 
 // Connectivity check of NetworkChecker.
 app.MapMethods("/generate_204", ["GET", "HEAD"], () => Results.StatusCode(204));
+// The program's update check reads this file (UpdateXmlUrl).
+app.MapGet("/updates/update.xml", () => Results.File(Path.Combine(AppContext.BaseDirectory, "updates", "update.xml"), "application/xml"));
 
 app.MapGet("/api/datahoraatual", () => Results.Json(DateTime.Now));
 
