@@ -54,6 +54,9 @@ public class PainelTests
             Ui.Executar(() => janela!.Close());
             Ui.Esperar(() => !janela!.Visible);
         }
+        bool cepSomenteLeitura = Ui.Executar(() => Ui.Controle<TextBoxBase>(f, "cep").ReadOnly);
+        LoginTests.Clicar(f, "btn");
+        Assert.NotEqual(cepSomenteLeitura, Ui.Executar(() => Ui.Controle<TextBoxBase>(f, "cep").ReadOnly));
         Ui.Executar(() => f.Dispose());
     }
 
@@ -69,12 +72,42 @@ public class PainelTests
             Ui.Iniciar(() => verificar.Invoke(null, null));
             var atualizacao = Ui.EsperarJanela<Form>(j => j.Text == "Update");
             Assert.Contains("→ 99.0.0.0", Ui.Executar(() => atualizacao.Controls["lblVersoes"].Text));
-            Ui.Executar(() => atualizacao.Close());
+            // A check that Main ran earlier in this process answers each call too: close every update form.
+            Ui.Esperar(() => { var abertas = Application.OpenForms.Cast<Form>().Where(j => j.Text == "Update").ToList(); abertas.ForEach(j => j.Close()); return abertas.Count == 0; });
 
             File.WriteAllText(xml, "<item><version>0.0.0.1</version><mandatory>false</mandatory></item>");
             Ui.Executar(() => verificar.Invoke(null, null));
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), j => j.Text == "Update");
         }
         finally { Ui.MudarConfiguracao("UpdateXmlUrl", "http://127.0.0.1:5080/updates/update.xml"); }
+    }
+
+    [Fact]
+    public void Start_ShowsTheLoginAgainWhenThePanelClosesWithRetryAndEndsWhenTheLoginIsCancelled()
+    {
+        // Main runs on its own thread, as the program's; its windows are driven on that thread.
+        var main = new Thread(() => typeof(Program).GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, null));
+        main.SetApartmentState(ApartmentState.STA);
+        main.Start();
+        T Janela<T>() where T : Form
+        {
+            T? janela = null;
+            Ui.Esperar(() => (janela = Application.OpenForms.OfType<T>().FirstOrDefault(j => j.Visible && !j.IsDisposed)) != null);
+            return janela!;
+        }
+        void Em(Form f, Action acao) => f.Invoke(acao);
+
+        var login = Janela<VALNOTRA.Senha>();
+        Em(login, () =>
+        {
+            Ui.Controle<VALNOTRA.Controles.YS_TextBox>(login, "txtUsuario").Text = LoginTests.Email;
+            Ui.Controle<VALNOTRA.Controles.YS_TextBox>(login, "txtSenha").Text = LoginTests.Senha;
+            Ui.Controle<Button>(login, "cmdOK").PerformClick();
+        });
+        var painel = Janela<Painel>();
+        Em(painel, () => { painel.DialogResult = DialogResult.Retry; painel.Close(); });
+        login = Janela<VALNOTRA.Senha>();
+        Em(login, () => login.Close());
+        Assert.True(main.Join(TimeSpan.FromSeconds(15)));
     }
 }
