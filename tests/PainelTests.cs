@@ -33,6 +33,41 @@ public class PainelTests
     }
 
     [Fact]
+    public void LanguageButton_SavesTheLanguageAndClosesThePanelWithRetry()
+    {
+        string antes = VALNOTRA.Properties.Settings.Default.Language;
+        var f = Abrir();
+        Ui.Resposta = DialogResult.Yes;
+        try
+        {
+            LoginTests.Clicar(f, "cmdIngles");
+            Ui.Esperar(() => f.IsDisposed);
+            Assert.Equal((DialogResult.Retry, "en-US"), (f.DialogResult, VALNOTRA.Properties.Settings.Default.Language));
+        }
+        finally
+        {
+            Ui.Resposta = DialogResult.None;
+            VALNOTRA.Properties.Settings.Default.Language = antes;
+            VALNOTRA.Properties.Settings.Default.Save();
+        }
+    }
+
+    [Fact]
+    public void Load_RemovesCachedPdfsOlderThanAnHourAndKeepsRecentOnes()
+    {
+        string antigo = Path.Combine(FuncoesDK.PastaCachePdf(), "antigo.pdf"), recente = Path.Combine(FuncoesDK.PastaCachePdf(), "recente.pdf");
+        File.WriteAllText(antigo, "%PDF");
+        File.WriteAllText(recente, "%PDF");
+        // Mono on Linux reports the last write as the creation time.
+        File.SetCreationTime(antigo, DateTime.Now.AddHours(-2));
+        File.SetLastWriteTime(antigo, DateTime.Now.AddHours(-2));
+        var f = Abrir();
+        Ui.Esperar(() => !File.Exists(antigo));
+        Assert.True(File.Exists(recente));
+        Ui.Executar(() => f.Dispose());
+    }
+
+    [Fact]
     public void EveryButton_OpensItsForm()
     {
         var f = Abrir();

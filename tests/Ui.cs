@@ -51,6 +51,9 @@ public static class Ui
         });
     }
 
+    /// <summary>The answer given to the message boxes that are closed; None closes them as the window's X does.</summary>
+    public static DialogResult Resposta = DialogResult.None;
+
     // Mono's message box is a Form; its text is in a private field.
     private static void FecharCaixasDeMensagem()
     {
@@ -59,6 +62,7 @@ public static class Ui
             if (!f.GetType().FullName!.Contains("MessageBox")) continue;
             var campo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             lock (Mensagens) Mensagens.Add(campo?.GetValue(f) as string ?? f.Text);
+            if (Resposta != DialogResult.None) f.DialogResult = Resposta;
             f.Close();
         }
     }
