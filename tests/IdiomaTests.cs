@@ -17,19 +17,20 @@ public class IdiomaTests
     }
 
     [Fact]
-    public void LoginForm_TextsAndTheServersSignInErrorFollowTheCulture()
+    public void LoginAndPanel_TextsAndTheServersSignInErrorFollowTheCulture()
     {
         // As Program sets the chosen language before the login shows, on the thread that shows it.
         void Idioma(CultureInfo c) { CultureInfo.DefaultThreadCurrentUICulture = c; Ui.Executar(() => Thread.CurrentThread.CurrentUICulture = c); }
         var ui = Ui.Executar(() => Thread.CurrentThread.CurrentUICulture);
         try
         {
-            foreach (var (cultura, senha) in new[] { ("en-US", "Password:"), ("es", "Contraseña:") })
+            foreach (var (cultura, senha, sair) in new[] { ("en-US", "Password:", "Exit"), ("es", "Contraseña:", "Salir") })
             {
                 Idioma(new CultureInfo(cultura));
                 var f = LoginTests.Abrir();
                 Assert.Equal(senha, Ui.Executar(() => Ui.Controle<Label>(f, "label2").Text));
                 Ui.Executar(() => f.Dispose());
+                Assert.Equal(sair, Ui.Executar(() => { using var painel = new Braritor.Painel(); return Ui.Controle<Button>(painel, "cmdSair").Text; }));
                 int antes = Ui.TotalMensagens;
                 LoginTests.Entrar(LoginTests.Email, "errada");
                 Assert.Equal(Mensagens.ResourceManager.GetString("ErroLoginInvalido", new CultureInfo(cultura)), Ui.EsperarMensagem(antes));
