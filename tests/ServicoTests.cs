@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
@@ -94,6 +95,30 @@ public class ServicoTests
         Assert.Contains("PADARIA BOM PÃO LTDA", pdf);
         Assert.Contains(total, pdf);
         Ui.Executar(() => f.Dispose());
+    }
+
+    [Fact]
+    public void PreviewSave_WritesThePdfWhereTheUserChooses()
+    {
+        string destino = Path.Combine(Path.GetTempPath(), "salvo.pdf");
+        File.Delete(destino);
+        var f = AbrirMonitor();
+        Ui.Iniciar(() => Ui.Controle<Button>(f, "cmdVisualizar").PerformClick());
+        var previa = Ui.EsperarJanela<FrmPreVisualizacaoPDF>();
+        Ui.Iniciar(() => previa.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == "btnSalvar").PerformClick());
+        // Mono's save dialog: its form holds the SaveFileDialog, which holds the file-name box and the Save button.
+        var dialogo = Ui.EsperarJanela<Form>(j => j.GetType().FullName!.Contains("DialogForm"));
+        int antes = Ui.TotalMensagens;
+        Ui.Executar(() =>
+        {
+            const BindingFlags privado = BindingFlags.NonPublic | BindingFlags.Instance;
+            var sfd = dialogo.GetType().GetFields(privado).Select(c => c.GetValue(dialogo)).OfType<SaveFileDialog>().Single();
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", privado)!.GetValue(sfd)).Text = destino;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", privado)!.GetValue(sfd)).PerformClick();
+        });
+        Assert.Equal(Mensagens.SucessoPdfSalvo, Ui.EsperarMensagem(antes));
+        Assert.Contains("PADARIA BOM PÃO LTDA", TextoDoPdf(destino));
+        Ui.Executar(() => { previa.Close(); f.Dispose(); });
     }
 
     private static FrmOrdemdeServico AbrirOrdem(int id)

@@ -176,7 +176,7 @@ public class FrmPreVisualizacaoPDF : Form
     {
         using (SaveFileDialog sfd = new SaveFileDialog())
         {
-            sfd.Filter = Mensagens.FiltroArquivoPdf + "|*.pdf";
+            sfd.Filter = Mensagens.FiltroArquivoPdf;
             sfd.FileName = _prefixoNome + ".pdf";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
