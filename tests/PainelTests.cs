@@ -124,24 +124,18 @@ public class PainelTests
         var main = new Thread(() => typeof(Program).GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)!.Invoke(null, null));
         main.SetApartmentState(ApartmentState.STA);
         main.Start();
-        T Janela<T>() where T : Form
-        {
-            T? janela = null;
-            Ui.Esperar(() => (janela = Application.OpenForms.OfType<T>().FirstOrDefault(j => j.Visible && !j.IsDisposed)) != null);
-            return janela!;
-        }
         void Em(Form f, Action acao) => f.Invoke(acao);
 
-        var login = Janela<VALNOTRA.Senha>();
+        var login = Ui.EsperarJanela<VALNOTRA.Senha>(j => !j.IsDisposed);
         Em(login, () =>
         {
             Ui.Controle<VALNOTRA.Controles.YS_TextBox>(login, "txtUsuario").Text = LoginTests.Email;
             Ui.Controle<VALNOTRA.Controles.YS_TextBox>(login, "txtSenha").Text = LoginTests.Senha;
             Ui.Controle<Button>(login, "cmdOK").PerformClick();
         });
-        var painel = Janela<Painel>();
+        var painel = Ui.EsperarJanela<Painel>(j => !j.IsDisposed);
         Em(painel, () => { painel.DialogResult = DialogResult.Retry; painel.Close(); });
-        login = Janela<VALNOTRA.Senha>();
+        login = Ui.EsperarJanela<VALNOTRA.Senha>(j => !j.IsDisposed);
         Em(login, () => login.Close());
         Assert.True(main.Join(TimeSpan.FromSeconds(15)));
     }

@@ -66,7 +66,7 @@ app.MapPost("/api/auth/login", (HttpContext ctx, LoginRequest pedido) =>
 
     var token = Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32));
     tokens[token] = usuario.ID;
-    var pais = dados.paises.FirstOrDefault(p => p.ISO2 == usuario.pais_ISO || p.ISO == usuario.pais_ISO);
+    var pais = PaisDoUsuario(usuario);
     return Results.Json(new LoginResponse
     {
         ID = usuario.ID,
@@ -121,6 +121,7 @@ app.MapPost("/api/salvar/user", (HttpContext ctx, UsuarioSeed novo) =>
 
 // The signed-in user's own account (the token says who).
 UsuarioSeed UsuarioDaSessao(HttpContext ctx) => dados.usuarios.First(u => u.ID == (int)ctx.Items["IDusuario"]!);
+PaisItem? PaisDoUsuario(UsuarioSeed u) => dados.paises.FirstOrDefault(p => p.ISO2 == u.pais_ISO || p.ISO == u.pais_ISO);
 
 app.MapGet("/api/usuario", (HttpContext ctx) =>
 {
@@ -565,8 +566,7 @@ app.MapGet("/api/produtos/{id:int}/composicao-recursiva", (int id, string? qtdeP
         var p = dados.produtos.FirstOrDefault(x => x.ID == id);
         if (p == null) return Results.NotFound();
         // The client formats the quantity in the culture of the signed-in user's country.
-        var pais = dados.paises.FirstOrDefault(x => x.ISO2 == UsuarioDaSessao(ctx).pais_ISO || x.ISO == UsuarioDaSessao(ctx).pais_ISO);
-        decimal qtde = decimal.TryParse(qtdeProducao, NumberStyles.Number, new CultureInfo(pais?.cultura ?? "pt-BR"), out var q) ? q : 1;
+        decimal qtde = decimal.TryParse(qtdeProducao, NumberStyles.Number, new CultureInfo(PaisDoUsuario(UsuarioDaSessao(ctx))?.cultura ?? "pt-BR"), out var q) ? q : 1;
         return Results.Json(Explodir(p, qtde, 1).Select(x =>
         {
             decimal saldo = Saldo(x.comp.ID);
@@ -583,7 +583,7 @@ app.MapGet("/api/estoque", (string? tipoproduto, bool? estoquemin) =>
     {
         var lista = dados.produtos.Where(p => p.inativo == 0 && (string.IsNullOrEmpty(tipoproduto) || p.tipoproduto == tipoproduto)).Select(p =>
         {
-            decimal saldo = dados.cardex.Where(c => c.IDproduto == p.ID).Sum(c => (c.quantidade ?? 0) - (c.qtdesaida ?? 0));
+            decimal saldo = Saldo(p.ID);
             return (p, saldo);
         }).Where(x => estoquemin != true || x.saldo < (x.p.estoque_minimo ?? 0)).Select(x => new EstoqueDTO
         {
@@ -614,7 +614,7 @@ app.MapPost("/api/cardex/ajuste", (HttpContext ctx, AjusteEstoqueRequest ajuste)
     lock (trava)
     {
         if (!dados.produtos.Any(p => p.ID == ajuste.IDproduto)) return Results.NotFound();
-        decimal saldo = dados.cardex.Where(c => c.IDproduto == ajuste.IDproduto).Sum(c => (c.quantidade ?? 0) - (c.qtdesaida ?? 0));
+        decimal saldo = Saldo(ajuste.IDproduto);
         decimal diferenca = ajuste.NovaQuantidadeTotal - saldo;
         var mov = new Cardex
         {
