@@ -65,9 +65,9 @@ public class ComposicaoTests
         Assert.Throws<ArgumentException>(() => ComposicaoService.Calcular(ovos));
 
         var fonte = new BindingSource { DataSource = new System.ComponentModel.BindingList<ComposicaoItem>() };
-        ComposicaoService.AdicionarOuAtualizarItem(fonte, new ComposicaoItem { IDprod = 11, unidade = "KG", qtde = 0.3m, custo_componente = 1.35m });
-        ComposicaoService.AdicionarOuAtualizarItem(fonte, new ComposicaoItem { IDprod = 11, unidade = "KG", qtde = 0.2m, custo_componente = 0.9m });
-        Assert.Equal((1, 0.5m, 2.25m), (fonte.Count, ((ComposicaoItem)fonte[0]).qtde.Value, ((ComposicaoItem)fonte[0]).custo_componente.Value));
+        ComposicaoService.AdicionarOuAtualizarItem(fonte, new ComposicaoItem { IDprod = 11, unidade = "KG", qtde = 0.3m, custo_componente = 1.35m, qtde_comp = 300, unidademedida_comp = "G" });
+        ComposicaoService.AdicionarOuAtualizarItem(fonte, new ComposicaoItem { IDprod = 11, unidade = "KG", qtde = 0.2m, custo_componente = 0.9m, qtde_comp = 200, unidademedida_comp = "G" });
+        Assert.Equal((1, 0.5m, 2.25m, 500m), (fonte.Count, ((ComposicaoItem)fonte[0]).qtde.Value, ((ComposicaoItem)fonte[0]).custo_componente.Value, ((ComposicaoItem)fonte[0]).qtde_comp.Value));
         Assert.Throws<InvalidOperationException>(() => ComposicaoService.AdicionarOuAtualizarItem(fonte, new ComposicaoItem { IDprod = 11, unidade = "G", qtde = 1 }));
     }
 

@@ -3,6 +3,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Dormeno.Common;
 using Dormeno.Shared;
+using System.Net.Http.Json;
+using VALNOTRA.Codigos;
 using VALNOTRA.Controles;
 using VALNOTRA.Enums;
 using VALNOTRA.Formularios;
@@ -186,5 +188,42 @@ public class ProdutoTests
         }
         Assert.Equal("", Texto(f, "txtIDfornec"));
         Fechar(f);
+    }
+    [Fact]
+    public void Novo_AfterAProduct_StartsFromEmptyPricesAndSavesItsOwnCostAndPrice()
+    {
+        var f = AbrirProduto(1);
+        LoginTests.Clicar(f, "cmdNovo");
+        Assert.Equal((0m, 0m), (Valor(f, "txtprecocustoreceita"), Valor(f, "txtprecovenda")));
+        Ui.Executar(() =>
+        {
+            Ui.Controle<ComboBox>(f, "cmbTipoProduto").SelectedValue = "PRODUTO";
+            Ui.Controle<ComboBox>(f, "cmbUnidade").SelectedValue = "UN";
+            Ui.Controle<Control>(f, "txtNomeProduto").Text = "PÃOZINHO";
+        });
+        LoginTests.Clicar(f, "cmdAdd");
+        var uc = Ui.Executar(() => Ui.Controle<VALNOTRA.UserControls.UcAddComposicao>(f, "ucAddComp"));
+        ComposicaoTests.DigitarESair(f, uc.txtIDprodutoCOMP, "10", uc.txtQtdeCOMP);
+        Ui.Esperar(() => uc.cmbUnidadeCOMP.Items.Count > 0 && uc.txtDescProdutoCOMP.Text == "FARINHA DE TRIGO");
+        Ui.Executar(() => { uc.cmbUnidadeCOMP.SelectedValue = "G"; uc.txtQtdeCOMP.Text = "500"; });
+        LoginTests.Clicar(f, "cmdInserirProdComp");
+        Ui.Esperar(() => Valor(f, "txtCompCustoIngrediente") == 2.5m);
+        Digitar(f, "txtmargemlucroingrediente", "60");
+        Ui.Executar(() => Ui.Controle<RadioButton>(f, "optAcrescimo").PerformClick());
+        Assert.Equal(Mensagens.SucessoSalvar, Gravar(f));
+        var salvo = ApiService.Client.GetFromJsonAsync<Produto>($"api/produtos/detalhado/{f.ProdutoCriadoComSucesso.ID}").Result;
+        Assert.Equal((2.5m, 4m), (salvo.precocusto, salvo.precovenda));
+        Fechar(f);
+    }
+
+    [Fact]
+    public void Save_WithoutComposition_KeepsTheLoadedCost()
+    {
+        var f = AbrirProduto(11);
+        ClicarNaAba(f, 2, "cmdAlterar");
+        Digitar(f, "txtNickProduto", "Açúcar fino");
+        Assert.Equal(Mensagens.SucessoSalvar, Gravar(f));
+        Fechar(f);
+        Assert.Equal(4.5m, ApiService.Client.GetFromJsonAsync<Produto>("api/produtos/detalhado/11").Result.precocusto);
     }
 }

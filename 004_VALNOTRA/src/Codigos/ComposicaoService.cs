@@ -118,6 +118,8 @@ namespace VALNOTRA.Codigos
             existente.qtde = (existente.qtde ?? 0) + item.qtde;
             existente.custo_componente = (existente.custo_componente ?? 0) + item.custo_componente;
             existente.Preco = existente.custo_componente;
+            if (string.Equals(existente.unidademedida_comp, item.unidademedida_comp, StringComparison.OrdinalIgnoreCase))
+                existente.qtde_comp = (existente.qtde_comp ?? 0) + item.qtde_comp;
             if (existente.unidadeAux == item.unidadeAux && item.qtdeAux != null)
                 existente.qtdeAux = (existente.qtdeAux ?? 0) + item.qtdeAux;
             fonte.ResetBindings(false);

@@ -26,6 +26,8 @@ namespace VALNOTRA.Formularios
 
         private bool _gravacaoBemSucedida;
         private int _produtoId;
+        // The cost the product was loaded with: a product without components keeps it when saved.
+        private decimal _precoCustoCarregado;
 
         /// <summary>
         /// Opens the product with that ID; 0 opens an empty product to be created.
@@ -115,6 +117,7 @@ namespace VALNOTRA.Formularios
                     return;
                 }
                 _produtoId = produto.ID;
+                _precoCustoCarregado = produto.precocusto ?? 0;
                 lblNomeProduto.Text = produto.nomeproduto;
                 lblEstoqueAtualUnid.Text = produto.unidade;
                 FuncoesDK.SomaItensGrid(grdComposicao, "custo_componente", txtValorTTgrid, txtQtdeItensGrid);
@@ -140,6 +143,7 @@ namespace VALNOTRA.Formularios
             pictureBox.Image = null;
             bindingSourceComposicao.DataSource = new BindingList<ComposicaoItem>();
             lblNomeProduto.Text = "";
+            _precoCustoCarregado = 0;
             _isLoading = false;
         }
 
@@ -152,10 +156,11 @@ namespace VALNOTRA.Formularios
 
         private void cmdNovo_Click(object sender, EventArgs e)
         {
-            vNovo = true;
-            vAltera = false;
+            // The fields are cleared before the new mode starts, so that clearing a margin does not price the old cost.
+            vNovo = vAltera = false;
             _produtoId = 0;
             LimparTela();
+            vNovo = true;
             FuncoesDK.HabilitaBotoes(vNovo, this);
             cmbTipoProduto.Focus();
         }
@@ -198,9 +203,9 @@ namespace VALNOTRA.Formularios
             }
             var produto = FrmMapeamento.MapearControlesParaObjeto<Produto>(this);
             produto.ID = _produtoId;
-            produto.precocusto = txtcustofinal.MyDec;
             produto.imagem = ImageToByteArray(pictureBox.Image);
             produto.Composicao = (bindingSourceComposicao.DataSource as IEnumerable<ComposicaoItem>)?.ToList() ?? new List<ComposicaoItem>();
+            produto.precocusto = produto.Composicao.Count > 0 ? txtcustofinal.MyDec : _precoCustoCarregado;
             produto.ehcomposto = produto.Composicao.Count > 0 ? 1 : 0;
             if (vNovo) produto.user_cad = FuncoesDK.vUsuario; else produto.user_alt = FuncoesDK.vUsuario;
             try
