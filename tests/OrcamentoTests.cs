@@ -43,6 +43,17 @@ public class OrcamentoTests
         antes = Ui.TotalMensagens;
         LoginTests.Clicar(f, "cmdToPedido");
         Assert.Equal(Mensagens.MsgOrcamentoJaConvertido, Ui.EsperarMensagem(antes));
+
+        // Filtering with the last row selected shows the open quotes.
+        Ui.Executar(() =>
+        {
+            var grd = Ui.Controle<DataGridView>(f, "grdOrcamento");
+            grd.CurrentCell = grd.Rows[grd.Rows.Count - 1].Cells[0];
+            Ui.Controle<RadioButton>(f, "optEmaberto").Checked = true;
+        });
+        LoginTests.Clicar(f, "cmdFiltroAplicar");
+        var abertos = Ui.Executar(() => Ui.Controle<DataGridView>(f, "grdOrcamento").Rows.Cast<DataGridViewRow>().Select(r => (Orcamento)r.DataBoundItem).ToList());
+        Assert.True(abertos.Count > 0 && abertos.All(o => o.datafinalizacao == null));
         Ui.Executar(() => f.Dispose());
     }
 

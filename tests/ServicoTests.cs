@@ -60,6 +60,8 @@ public class ServicoTests
         Assert.Equal("140,00", Ui.Executar(() => Ui.Controle<Control>(f, "txtValorTT").Text));
 
         LoginTests.Clicar(f, "cmdFiltroRemover");
+        // The last row selected: the shorter filtered list must not leave the grid at its old position.
+        Ui.Executar(() => { var grd = Ui.Controle<DataGridView>(f, "grdOS"); grd.CurrentCell = grd.Rows[grd.Rows.Count - 1].Cells[0]; });
         Ui.Executar(() => Ui.Controle<RadioButton>(f, "optFinalizada").Checked = true);
         LoginTests.Clicar(f, "cmdFiltroAplicar");
         Assert.Contains(1, Ids(f));

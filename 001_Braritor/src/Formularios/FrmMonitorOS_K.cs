@@ -211,6 +211,8 @@ namespace Braritor.Formularios
             var listaFiltrada = FuncoesDK.FiltrarDocumentos(listaCompletaOS, campoData, dataIni, dataFim, status);
 
             // Joga o resultado no grid
+            // A position past the end of the shorter list would make the grid throw.
+            if (bindingSourceOS.Count > 0) bindingSourceOS.Position = 0;
             bindingSourceOS.DataSource = new SortableBindingList<OrdemServico>(listaFiltrada.ToList());
 
 

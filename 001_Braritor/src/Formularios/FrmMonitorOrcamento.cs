@@ -274,6 +274,8 @@ namespace Braritor.Formularios
             var lista = FuncoesDK.FiltrarDocumentos(listaCompletaOrcamento, campo_data, dtIni, dtFim, estado);
 
             // 5. Atualiza a Grid
+            // A position past the end of the shorter list would make the grid throw.
+            if (bindingSourceOrcamento.Count > 0) bindingSourceOrcamento.Position = 0;
             bindingSourceOrcamento.DataSource = new SortableBindingList<Orcamento>(lista.ToList());
             // This field keeps the filtered sequence, so the PDF preview reports exactly the rows
             // that pass the current filter.
