@@ -13,7 +13,8 @@ public class ComprasTests
 {
     public ComprasTests() => LoginTests.Entrar();
 
-    private static void AdicionarItem(Form f, string produto, int unidade, string qtde, string valor)
+    // A null price keeps the one the form proposes.
+    private static void AdicionarItem(Form f, string produto, int unidade, string qtde, string? valor)
     {
         var campo = Ui.Executar(() => Ui.Controle<Control>(f, "txtIDproduto"));
         ComposicaoTests.DigitarESair(f, campo, produto, Ui.Executar(() => Ui.Controle<Control>(f, "txtQuantidade")));
@@ -22,7 +23,7 @@ public class ComprasTests
         {
             Ui.Controle<ComboBox>(f, "cmbUnidade").SelectedIndex = unidade;
             Ui.Controle<Control>(f, "txtQuantidade").Text = qtde;
-            Ui.Controle<Control>(f, "txtValorUnitario").Text = valor;
+            if (valor != null) Ui.Controle<Control>(f, "txtValorUnitario").Text = valor;
         });
         LoginTests.Clicar(f, "cmdAdd");
     }
@@ -37,7 +38,7 @@ public class ComprasTests
         Ui.Esperar(() => Ui.Controle<Control>(f, "txtNomeFornecedor").Text == "DISTRIBUIDORA DOCE MEL LTDA");
         Ui.Executar(() => { Ui.Controle<Control>(f, "txtNumNota").Text = "7788"; Ui.Controle<Control>(f, "txtSerie").Text = "2"; });
 
-        AdicionarItem(f, "10", 1, "3", "25");   // 3 sacks of 5 kg
+        AdicionarItem(f, "10", 1, "3", null);   // 3 sacks of 5 kg at the proposed 25,00
         AdicionarItem(f, "11", 0, "10", "4,5"); // 10 kg
         Assert.Equal(120m, Ui.Executar(() => Ui.Controle<YS_Numericos>(f, "txtValorTotalNota").MyDec));
         int antes = Ui.TotalMensagens;

@@ -1,3 +1,4 @@
+using System.Net.Http.Json;
 using System.Windows.Forms;
 using Dormeno.Common;
 using Dormeno.Shared;
@@ -39,7 +40,9 @@ public class ProducaoTests
         Assert.Equal(Mensagens.SucessoSalvar, Clicar(f, "cmdGravar"));
         int id = (int)Ui.Executar(() => Ui.Controle<YS_Numericos>(f, "txtID").MyDec);
         Assert.True(id > 2);
+        Assert.Equal("KG", Ui.Executar(() => Ui.Controle<DataGridView>(f, "grdItens").Rows[0].Cells["unidade"].Value));
         Assert.Equal(Mensagens.SucessoProducaoFinalizada.Replace("[id]", id.ToString()), Clicar(f, "cmdFinalizar"));
+        Ui.Esperar(() => Ui.Controle<Control>(f, "txtDataFinalizacao").Text != "");
         Assert.Equal((massa + 2, farinha - 1, ovos - 1, chocolate - 0.2m), (await Saldo(40), await Saldo(10), await Saldo(12), await Saldo(14)));
         Assert.Equal(Mensagens.ErroEntradaProdutoAcabado, Clicar(f, "cmdFinalizar"));
         Ui.Executar(() => f.Dispose());
@@ -53,8 +56,29 @@ public class ProducaoTests
         Ui.Executar(() => Ui.Controle<RadioButton>(f, "optFinalizada").Checked = true);
         LoginTests.Clicar(f, "cmdFiltroAplicar");
         var ordens = Ui.Executar(() => Ui.Controle<DataGridView>(f, "grdOP").Rows.Cast<DataGridViewRow>().Select(r => (OrdemProducao)r.DataBoundItem).ToList());
-        Assert.Contains(ordens, o => o.ID == 1);
+        Assert.Equal("BOLO DE CHOCOLATE", ordens.Single(o => o.ID == 1).itensdaOP[0].nomeproduto);
         Assert.All(ordens, o => Assert.NotNull(o.datafinalizacao));
+        Ui.Executar(() => f.Dispose());
+    }
+
+    [Fact]
+    public async Task Monitor_ShowsAnOrderFinishedInItsFormAsSoonAsTheFormCloses()
+    {
+        var resposta = await ApiService.Client.PostAsJsonAsync("api/ordemproducao", new OrdemProducao { itensdaOP = [new ItensOrdemProducao { IDproduto = 40, quantidade = 1 }] });
+        int id = (await resposta.Content.ReadFromJsonAsync<OrdemProducao>())!.ID;
+        var f = Ui.Executar(() => { var m = new FrmMonitorOP(); m.Show(); return m; });
+        var grd = Ui.Executar(() => Ui.Controle<DataGridView>(f, "grdOP"));
+        OrdemProducao Linha() => Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().Select(r => (OrdemProducao)r.DataBoundItem).SingleOrDefault(o => o.ID == id));
+        Ui.Esperar(() => Linha() != null);
+        int indice = Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().First(r => ((OrdemProducao)r.DataBoundItem).ID == id).Index);
+        Ui.Iniciar(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!
+            .Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, indice) }));
+        var ordem = Ui.EsperarJanela<FrmOrdemProducao>();
+        Ui.Esperar(() => Ui.Controle<Control>(ordem, "txtID").Text != "");
+        LoginTests.Clicar(ordem, "cmdFinalizar");
+        Ui.Esperar(() => Ui.Controle<Control>(ordem, "txtStatus").Text == "FINALIZADO");
+        Ui.Executar(() => ordem.Close());
+        Ui.Esperar(() => Linha().status == "FINALIZADO");
         Ui.Executar(() => f.Dispose());
     }
 

@@ -3838,5 +3838,23 @@ namespace Dormeno.Common {
                 return ResourceManager.GetString("LblStatus", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Em aberto.
+        /// </summary>
+        public static string OpcaoEmAberto {
+            get {
+                return ResourceManager.GetString("OpcaoEmAberto", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Consulta uma cadeia de caracteres localizada semelhante a Finalizadas.
+        /// </summary>
+        public static string OpcaoFinalizadas {
+            get {
+                return ResourceManager.GetString("OpcaoFinalizadas", resourceCulture);
+            }
+        }
     }
 }

@@ -460,7 +460,7 @@ void CompletarOP(OrdemProducao op)
     }
 }
 
-app.MapGet("/api/ordemproducao", () => { lock (trava) return Results.Json(dados.ordensProducao.OrderBy(o => o.ID).ToList()); });
+app.MapGet("/api/ordemproducao", () => { lock (trava) { dados.ordensProducao.ForEach(CompletarOP); return Results.Json(dados.ordensProducao.OrderBy(o => o.ID).ToList()); } });
 
 // Products of the open service orders, to be produced.
 app.MapGet("/api/ordemproducao/produtosabertos", () =>

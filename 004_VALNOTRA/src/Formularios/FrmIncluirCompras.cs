@@ -23,7 +23,11 @@ namespace VALNOTRA.Formularios
             txtIDproduto.Leave += async (s, e) => await CarregarProduto((int)txtIDproduto.MyDec);
             foreach (Control c in new Control[] { txtQuantidade, txtValorUnitario })
                 c.TextChanged += (s, e) => txtTotalItem.MyDec = txtQuantidade.MyDec * txtValorUnitario.MyDec;
-            cmbUnidade.SelectedIndexChanged += (s, e) => txtQtdeEmbalagem.MyDec = cmbUnidade.SelectedIndex == 1 ? _produto?.qtdeembalagem ?? 1 : 1;
+            cmbUnidade.SelectedIndexChanged += (s, e) =>
+            {
+                txtQtdeEmbalagem.MyDec = cmbUnidade.SelectedIndex == 1 ? _produto?.qtdeembalagem ?? 1 : 1;
+                txtValorUnitario.MyDec = CustoUnitario() * txtQtdeEmbalagem.MyDec;
+            };
         }
 
         private void FrmIncluirCompras_Load(object sender, EventArgs e)
@@ -72,8 +76,11 @@ namespace VALNOTRA.Formularios
             cmbUnidade.Items.Add(_produto.unidade ?? "");
             if ((_produto.qtdeembalagem ?? 0) > 1) cmbUnidade.Items.Add(_produto.tipoemb ?? Mensagens.PACOTE);
             cmbUnidade.SelectedIndex = 0;
-            txtValorUnitario.MyDec = (_produto.precocusto ?? 0) / ((_produto.qtdeembalagem_custo ?? 0) > 0 ? _produto.qtdeembalagem_custo.Value : 1);
+            txtValorUnitario.MyDec = CustoUnitario();
         }
+
+        /// <summary>The product's cost for one of its own unit.</summary>
+        private decimal CustoUnitario() => (_produto?.precocusto ?? 0) / ((_produto?.qtdeembalagem_custo ?? 0) > 0 ? _produto.qtdeembalagem_custo.Value : 1);
 
         private async void cmdBuscarProd_Click(object sender, EventArgs e)
         {

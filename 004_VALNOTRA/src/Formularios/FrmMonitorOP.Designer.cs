@@ -83,6 +83,7 @@ namespace VALNOTRA.Formularios
             optTodos.AutoSize = true;
             optTodos.Location = new System.Drawing.Point(410,94);
             optTodos.Name = "optTodos";
+            optTodos.Size = new System.Drawing.Size(65,24);
             optTodos.TabIndex = 3;
             optTodos.Text = Mensagens.TodosTipos;
             // 
@@ -92,7 +93,7 @@ namespace VALNOTRA.Formularios
             optEmaberto.Location = new System.Drawing.Point(480,94);
             optEmaberto.Name = "optEmaberto";
             optEmaberto.TabIndex = 4;
-            optEmaberto.Text = Mensagens.STATUS_PRODUCAO;
+            optEmaberto.Text = Mensagens.OpcaoEmAberto;
             // 
             // optFinalizada
             // 
@@ -100,7 +101,7 @@ namespace VALNOTRA.Formularios
             optFinalizada.Location = new System.Drawing.Point(640,94);
             optFinalizada.Name = "optFinalizada";
             optFinalizada.TabIndex = 5;
-            optFinalizada.Text = Mensagens.DataFinalizacao;
+            optFinalizada.Text = Mensagens.OpcaoFinalizadas;
             // 
             // cmdFiltroAplicar
             // 

@@ -15,10 +15,11 @@ namespace VALNOTRA.Formularios
         public FrmMonitorOP()
         {
             InitializeComponent();
-            grdOP.CellDoubleClick += (s, e) =>
+            grdOP.CellDoubleClick += async (s, e) =>
             {
                 if (e.RowIndex < 0 || grdOP.Rows[e.RowIndex].DataBoundItem is not OrdemProducao op) return;
                 using (var f = new FrmOrdemProducao(op.ID)) f.ShowDialog(this);
+                await Carregar();
             };
         }
 

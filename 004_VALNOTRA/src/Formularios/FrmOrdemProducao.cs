@@ -37,8 +37,19 @@ namespace VALNOTRA.Formularios
         {
             FuncoesDK.CentralizarControleHorizontalmente(this, lblTitulo);
             if (_id == 0) return;
-            var op = (await ApiService.Client.GetFromJsonAsync<List<OrdemProducao>>("api/ordemproducao"))?.FirstOrDefault(o => o.ID == _id);
-            if (op == null) return;
+            await Carregar(_id);
+        }
+
+        /// <summary>Shows the order with that ID as the back end holds it.</summary>
+        private async Task Carregar(int id)
+        {
+            var op = (await ApiService.Client.GetFromJsonAsync<List<OrdemProducao>>("api/ordemproducao"))?.FirstOrDefault(o => o.ID == id);
+            if (op != null) Mostrar(op);
+        }
+
+        /// <summary>Shows the order's fields and its lines as the back end answered them.</summary>
+        private void Mostrar(OrdemProducao op)
+        {
             FrmMapeamento.MapearObjetoParaControles(op, this);
             _itens = new BindingList<ItensOrdemProducao>(op.itensdaOP);
             grdItens.DataSource = _itens;
@@ -105,8 +116,7 @@ namespace VALNOTRA.Formularios
                 MessageBox.Show($"{Mensagens.ErroSalvar}. {resposta.StatusCode}", Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            var op = await resposta.Content.ReadFromJsonAsync<OrdemProducao>();
-            FrmMapeamento.MapearObjetoParaControles(op, this);
+            Mostrar(await resposta.Content.ReadFromJsonAsync<OrdemProducao>());
             MessageBox.Show(Mensagens.SucessoSalvar, Mensagens.TituloMensagem, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -118,7 +128,7 @@ namespace VALNOTRA.Formularios
             var retorno = await resposta.Content.ReadFromJsonAsync<RespostaErroApi>();
             MessageBox.Show(resposta.IsSuccessStatusCode ? retorno?.mensagem : Mensagens.ErroEntradaProdutoAcabado, Mensagens.TituloMensagem, MessageBoxButtons.OK,
                 resposta.IsSuccessStatusCode ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
-            if (resposta.IsSuccessStatusCode) txtStatus.Text = "FINALIZADO";
+            if (resposta.IsSuccessStatusCode) await Carregar((int)txtID.MyDec);
         }
 
         private void cmdSair_Click(object sender, EventArgs e) => Close();
