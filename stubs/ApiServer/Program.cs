@@ -460,7 +460,10 @@ void CompletarOP(OrdemProducao op)
     }
 }
 
-app.MapGet("/api/ordemproducao", () => { lock (trava) { dados.ordensProducao.ForEach(CompletarOP); return Results.Json(dados.ordensProducao.OrderBy(o => o.ID).ToList()); } });
+// Seed orders hold only product IDs: they get names and units once here, as a posted order does.
+dados.ordensProducao.ForEach(CompletarOP);
+
+app.MapGet("/api/ordemproducao", () => { lock (trava) return Results.Json(dados.ordensProducao.OrderBy(o => o.ID).ToList()); });
 
 // Products of the open service orders, to be produced.
 app.MapGet("/api/ordemproducao/produtosabertos", () =>

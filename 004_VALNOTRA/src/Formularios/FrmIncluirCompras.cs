@@ -76,7 +76,6 @@ namespace VALNOTRA.Formularios
             cmbUnidade.Items.Add(_produto.unidade ?? "");
             if ((_produto.qtdeembalagem ?? 0) > 1) cmbUnidade.Items.Add(_produto.tipoemb ?? Mensagens.PACOTE);
             cmbUnidade.SelectedIndex = 0;
-            txtValorUnitario.MyDec = CustoUnitario();
         }
 
         /// <summary>The product's cost for one of its own unit.</summary>
