@@ -655,18 +655,24 @@ app.MapGet("/api/configpedido", () =>
     }
 });
 
-// Service orders: totals are computed from the items; status ABERTO until finished.
-void CompletarOrdem(OrdemServico os)
+// Items of an order or a quote: numbered under it, named after their products and totalled; returns their sum.
+decimal CompletarItens(int id, IEnumerable<ItensOrdemServico> itens)
 {
     int n = 1;
-    foreach (var item in os.itensdaOS)
+    foreach (var item in itens)
     {
-        item.IDordemservico = os.ID;
-        item.ID = os.ID * 1000 + n++;
+        item.ID = id * 1000 + n++;
         item.nomeproduto = dados.produtos.FirstOrDefault(p => p.ID == item.IDproduto)?.nomeproduto ?? item.nomeproduto;
         item.valortotal = Math.Round((item.quantidade ?? 0) * (item.valorunitario ?? 0), 2);
     }
-    os.valor_original = os.itensdaOS.Sum(i => i.valortotal ?? 0);
+    return itens.Sum(i => i.valortotal ?? 0);
+}
+
+// Service orders: totals are computed from the items; status ABERTO until finished.
+void CompletarOrdem(OrdemServico os)
+{
+    os.itensdaOS.ForEach(i => i.IDordemservico = os.ID);
+    os.valor_original = CompletarItens(os.ID, os.itensdaOS);
     os.valor_pedido = os.valor_original - (os.valor_desconto ?? 0) + (os.valor_acrescimo ?? 0);
     os.nomecliente = dados.clientes.FirstOrDefault(c => c.ID == os.IDcliente)?.nome ?? os.nomecliente;
 }
@@ -732,15 +738,8 @@ app.MapPut("/api/ordemservico/finalizaOS/{id:int}", (HttpContext ctx, int id, Or
 // Quotes: same rules as orders; a quote becomes an order once.
 void CompletarOrcamento(Orcamento o)
 {
-    int n = 1;
-    foreach (var item in o.itensdoOrcamento)
-    {
-        item.IDorcamento = o.ID;
-        item.ID = o.ID * 1000 + n++;
-        item.nomeproduto = dados.produtos.FirstOrDefault(p => p.ID == item.IDproduto)?.nomeproduto ?? item.nomeproduto;
-        item.valortotal = Math.Round((item.quantidade ?? 0) * (item.valorunitario ?? 0), 2);
-    }
-    o.valor_original = o.itensdoOrcamento.Sum(i => i.valortotal ?? 0);
+    o.itensdoOrcamento.ForEach(i => i.IDorcamento = o.ID);
+    o.valor_original = CompletarItens(o.ID, o.itensdoOrcamento);
     o.valor_pedido = o.valor_original - (o.valor_desconto ?? 0) + (o.valor_acrescimo ?? 0);
     o.nomecliente = dados.clientes.FirstOrDefault(c => c.ID == o.IDcliente)?.nome ?? o.nomecliente;
 }
