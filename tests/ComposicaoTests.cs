@@ -46,6 +46,16 @@ public class ComposicaoTests
         Ui.Esperar(() => Linha(f, 11).qtde == 0.5m);
         Assert.Equal(2.25m, Linha(f, 11).custo_componente);
         Assert.Equal(15.75m, Ui.Executar(() => Ui.Controle<YS_Numericos>(f, "txtCompCustoIngrediente").MyDec));
+
+        // A semi-finished cost change reprices its line from its own margin.
+        Ui.Executar(() => Ui.Controle<Control>(f, "txtmargemlucrosemi").Text = "25");
+        LoginTests.Clicar(f, "cmdAdd");
+        DigitarESair(f, uc.txtIDprodutoCOMP, "50", uc.txtQtdeCOMP);
+        Ui.Esperar(() => uc.cmbUnidadeCOMP.Items.Count > 0 && uc.txtDescProdutoCOMP.Text == "RECHEIO DE BRIGADEIRO");
+        Ui.Executar(() => { uc.cmbUnidadeCOMP.SelectedValue = "KG"; uc.txtQtdeCOMP.Text = "0,2"; });
+        LoginTests.Clicar(f, "cmdInserirProdComp");
+        Ui.Esperar(() => Ui.Controle<YS_Numericos>(f, "txtCompCustoSemi").MyDec == 4.4m);
+        Assert.Equal(5.5m, Ui.Executar(() => Ui.Controle<YS_Numericos>(f, "txtprecocustosemi").MyDec));
         Ui.Executar(() => f.Dispose());
     }
 

@@ -56,6 +56,7 @@ public class ComprasTests
     public void Item_WithoutProductOrQuantity_IsRefused()
     {
         var f = Ui.Executar(() => { var c = new FrmIncluirCompras(); c.Show(); return c; });
+        Assert.True(Ui.Executar(() => Ui.Controle<Control>(f, "lblQtdeEmb").Right <= Ui.Controle<Control>(f, "lblQtde").Left)); // both labels readable
         int antes = Ui.TotalMensagens;
         LoginTests.Clicar(f, "cmdAdd");
         Assert.StartsWith(Mensagens.ErroPreencherCod, Ui.EsperarMensagem(antes));

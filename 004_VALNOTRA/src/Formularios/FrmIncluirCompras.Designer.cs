@@ -219,7 +219,7 @@ namespace VALNOTRA.Formularios
             // lblQtde
             // 
             lblQtde.AutoSize = true;
-            lblQtde.Location = new System.Drawing.Point(570,130);
+            lblQtde.Location = new System.Drawing.Point(600,130);
             lblQtde.Name = "lblQtde";
             lblQtde.Text = Mensagens.QTDE;
             // 

@@ -1564,7 +1564,7 @@ namespace VALNOTRA.Formularios
             this.txtCompCustoSemi.ReadOnly = true;
             this.txtCompCustoSemi.TabStop = false;
             this.txtCompCustoSemi.Tag = "";
-            this.txtCompCustoSemi.TextChanged += new System.EventHandler(this.txtCompCustoReceita_TextChanged);
+            this.txtCompCustoSemi.TextChanged += new System.EventHandler(this.txtmargemlucrosemi_TextChanged);
             // 
             // txtmargemlucrosemi
             // 
