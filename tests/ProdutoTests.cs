@@ -148,6 +148,7 @@ public class ProdutoTests
         Ui.Executar(() => Ui.Controle<PictureBox>(f, "pictureBox").Image = new Bitmap(8, 8));
         Assert.Equal(Mensagens.SucessoSalvar, Gravar(f));
         Fechar(f);
+        Assert.Equal(12m, ApiService.Client.GetFromJsonAsync<Produto>("api/produtos/detalhado/2").Result.precocusto); // no composition: the loaded cost stays
 
         var reaberto = AbrirProduto(2);
         Assert.Equal("Torta de limão siciliano.", Texto(reaberto, "txtdescricao_catalogo"));
@@ -214,16 +215,5 @@ public class ProdutoTests
         var salvo = ApiService.Client.GetFromJsonAsync<Produto>($"api/produtos/detalhado/{f.ProdutoCriadoComSucesso.ID}").Result;
         Assert.Equal((2.5m, 4m), (salvo.precocusto, salvo.precovenda));
         Fechar(f);
-    }
-
-    [Fact]
-    public void Save_WithoutComposition_KeepsTheLoadedCost()
-    {
-        var f = AbrirProduto(11);
-        ClicarNaAba(f, 2, "cmdAlterar");
-        Digitar(f, "txtNickProduto", "Açúcar fino");
-        Assert.Equal(Mensagens.SucessoSalvar, Gravar(f));
-        Fechar(f);
-        Assert.Equal(4.5m, ApiService.Client.GetFromJsonAsync<Produto>("api/produtos/detalhado/11").Result.precocusto);
     }
 }
