@@ -58,6 +58,29 @@ public class OrcamentoTests
     }
 
     [Fact]
+    public void Monitor_KeepsAnEditedQuoteThroughTheFiltersAndReportsAFailedLoad()
+    {
+        var f = Ui.Executar(() => { var m = new FrmMonitorOrcamento(); m.Show(); return m; });
+        var grd = Ui.Executar(() => Ui.Controle<DataGridView>(f, "grdOrcamento"));
+        Ui.Esperar(() => grd.Rows.Count >= 3);
+        int linha = Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().First(r => ((Orcamento)r.DataBoundItem).ID == 3).Index);
+        Ui.Iniciar(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, linha) }));
+        var orcamento = Ui.EsperarJanela<FrmOrcamento>();
+        Ui.Esperar(() => Ui.Controle<Control>(orcamento, "txtNomeCliente").Text == "JOHN CARTER");
+        LoginTests.Clicar(orcamento, "cmdAlterar");
+        string observacao = "Retirar às " + DateTime.Now.ToString("HH:mm:ss.fff");
+        Ui.Executar(() => Ui.Controle<Control>(orcamento, "txtObservacao").Text = observacao);
+        LoginTests.Clicar(orcamento, "cmdGravar");
+        Ui.Esperar(() => orcamento.OrcamentoCriadoComSucesso != null);
+        Ui.Executar(() => orcamento.Close());
+        LoginTests.Clicar(f, "cmdFiltroRemover");
+        Assert.Equal(observacao, Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().Select(r => (Orcamento)r.DataBoundItem).Single(o => o.ID == 3).observacao));
+
+        Assert.Equal(Mensagens.ErroConexao, Ui.SemServidor(() => Ui.Controle<Button>(f, "cmdPesquisar").PerformClick()));
+        Ui.Executar(() => f.Dispose());
+    }
+
+    [Fact]
     public void Quote_LoadsWithItemsAndTotals()
     {
         var f = Ui.Executar(() => { var o = new FrmOrcamento(3); o.Show(); return o; });

@@ -89,6 +89,11 @@ public class PainelTests
             Ui.Executar(() => janela!.Close());
             Ui.Esperar(() => !janela!.Visible);
         }
+        // The supplier lookup opens while the client lookup is open.
+        LoginTests.Clicar(f, "cmdClientes");
+        LoginTests.Clicar(f, "cmdFornecedores");
+        Ui.Esperar(() => Application.OpenForms.OfType<FrmLocalizaReg>().Count(j => j.Visible) == 2);
+        Ui.Executar(() => Application.OpenForms.OfType<FrmLocalizaReg>().ToList().ForEach(j => j.Close()));
         bool cepSomenteLeitura = Ui.Executar(() => Ui.Controle<TextBoxBase>(f, "cep").ReadOnly);
         LoginTests.Clicar(f, "btn");
         Assert.NotEqual(cepSomenteLeitura, Ui.Executar(() => Ui.Controle<TextBoxBase>(f, "cep").ReadOnly));

@@ -79,6 +79,28 @@ public class ServicoTests
     }
 
     [Fact]
+    public void Monitor_KeepsAnEditedOrderThroughTheFiltersAndReportsAFailedLoad()
+    {
+        var f = AbrirMonitor();
+        var grd = Ui.Executar(() => Ui.Controle<DataGridView>(f, "grdOS"));
+        int linha = Ids(f).IndexOf(3);
+        Ui.Iniciar(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, linha) }));
+        var ordem = Ui.EsperarJanela<FrmOrdemdeServico>();
+        Ui.Esperar(() => Ui.Controle<Control>(ordem, "txtNomeCliente").Text == "JOHN CARTER");
+        LoginTests.Clicar(ordem, "cmdAlterar");
+        string contato = "SR. " + DateTime.Now.Ticks;
+        Ui.Executar(() => Ui.Controle<Control>(ordem, "txtpessoaContato").Text = contato);
+        LoginTests.Clicar(ordem, "cmdGravar");
+        Ui.Esperar(() => ordem.OSCriadoComSucesso != null);
+        Ui.Executar(() => ordem.Close());
+        LoginTests.Clicar(f, "cmdFiltroRemover");
+        Assert.Equal(contato, Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().Select(r => (OrdemServico)r.DataBoundItem).Single(o => o.ID == 3).pessoacontato));
+
+        Assert.Equal(Mensagens.ErroConexao, Ui.SemServidor(() => Ui.Controle<Button>(f, "cmdPesquisar").PerformClick()));
+        Ui.Executar(() => f.Dispose());
+    }
+
+    [Fact]
     public void Monitor_ExportsTheGridToExcelAndToAPdfList()
     {
         var f = AbrirMonitor();

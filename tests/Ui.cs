@@ -122,6 +122,20 @@ public static class Ui
         config.AppSettings.Settings[chave].Value = valor;
     }
 
+    /// <summary>
+    /// Runs the action with ApiService pointed at a port of this machine where nothing listens,
+    /// as when the service is out of reach, and returns the text of the message box it shows.
+    /// </summary>
+    public static string SemServidor(Action acao)
+    {
+        var cliente = typeof(ApiService).GetProperty(nameof(ApiService.Client))!;
+        var atual = ApiService.Client;
+        int antes = TotalMensagens;
+        cliente.SetValue(null, new System.Net.Http.HttpClient { BaseAddress = new Uri("http://127.0.0.1:9/") });
+        try { Executar(acao); return EsperarMensagem(antes); }
+        finally { cliente.SetValue(null, atual); }
+    }
+
     public static T Controle<T>(Control raiz, string nome) where T : Control =>
         (T)raiz.Controls.Find(nome, true).Single();
 }

@@ -15,6 +15,7 @@ namespace Braritor
     {
         VALNOTRA.Formularios.FrmLocalizaProd _formLocalizaProd;
         VALNOTRA.Formularios.FrmLocalizaReg _formLocalizaReg;
+        VALNOTRA.Formularios.FrmLocalizaReg _formLocalizaFornec;
         FrmMonitorOS_K _formLocalizaOS;
         FrmMonitorOP _formLocalizaOP;
         private System.ComponentModel.IContainer components = null;
@@ -115,9 +116,8 @@ namespace Braritor
 
         private void cmdClientes_Click(object sender, EventArgs e)
         {
-            // The client and supplier buttons share this one field. While the client lookup is
-            // open, clicking Fornecedores only brings the client window forward, and the reverse
-            // is also true.
+            // One client lookup at a time: while it is open, the button brings it forward. The
+            // supplier lookup has a field of its own, so both can be open together.
             if (_formLocalizaReg == null || _formLocalizaReg.IsDisposed)
             {
                 _formLocalizaReg = new("clientes");
@@ -133,18 +133,16 @@ namespace Braritor
 
         private void cmdFornecedores_Click(object sender, EventArgs e)
         {
-            // The same field as the client lookup, so only one of the two lookups can be open at a
-            // time.
-            if (_formLocalizaReg == null || _formLocalizaReg.IsDisposed)
+            if (_formLocalizaFornec == null || _formLocalizaFornec.IsDisposed)
             {
-                _formLocalizaReg = new("fornecedores");
-                _formLocalizaReg.Modo = FrmLocalizaReg.ModoLocaliza.Seleciona;
-                _formLocalizaReg.Owner = this;
-                _formLocalizaReg.Show();
+                _formLocalizaFornec = new("fornecedores");
+                _formLocalizaFornec.Modo = FrmLocalizaReg.ModoLocaliza.Seleciona;
+                _formLocalizaFornec.Owner = this;
+                _formLocalizaFornec.Show();
             }
             else
             {
-                _formLocalizaReg.BringToFront();
+                _formLocalizaFornec.BringToFront();
             }
         }
 
@@ -160,7 +158,7 @@ namespace Braritor
 
         private void cmdCardex_Click(object sender, EventArgs e)
         {
-            FrmCardex test = new FrmCardex(0);
+            using FrmCardex test = new FrmCardex(0);
             test.ShowDialog();
         }
 
@@ -197,7 +195,7 @@ namespace Braritor
 
         private void cmdRequisaoMat_Click(object sender, EventArgs e)
         {
-            FrmRelatorioProdNecessario _form = new();
+            using FrmRelatorioProdNecessario _form = new();
             _form.ShowDialog();
         }
 
@@ -301,7 +299,7 @@ namespace Braritor
 
         private void cmdPainelUsuario_Click(object sender, EventArgs e)
         {
-            FrmExibeCadastroUsuario test = new FrmExibeCadastroUsuario();
+            using FrmExibeCadastroUsuario test = new FrmExibeCadastroUsuario();
             test.ShowDialog();
         }
 
@@ -310,14 +308,14 @@ namespace Braritor
             // The wait cursor is set before the purchase form is built, so it shows while the form
             // loads.
             Cursor.Current = Cursors.WaitCursor;
-            FrmIncluirCompras _form = new();
+            using FrmIncluirCompras _form = new();
             _form.ShowDialog();
 
         }
 
         private void cmdOP_Click(object sender, EventArgs e)
         {
-            FrmOrdemProducao form = new();
+            using FrmOrdemProducao form = new();
             form.ShowDialog();
         }
 
@@ -366,19 +364,19 @@ namespace Braritor
 
         private void cmdCatalogo_Click(object sender, EventArgs e)
         {
-            FrmCatalogo form = new FrmCatalogo();
+            using FrmCatalogo form = new FrmCatalogo();
             form.ShowDialog();
         }
 
         private void cmdSecao_Click(object sender, EventArgs e)
         {
-            FrmListaSecao form = new();
+            using FrmListaSecao form = new();
             form.ShowDialog();
         }
 
         private void cmdEstqoue_Click(object sender, EventArgs e)
         {
-            FrmEstoque form = new();
+            using FrmEstoque form = new();
             form.ShowDialog();
         }
 

@@ -22,7 +22,7 @@ namespace Braritor.Formularios
         }
 
         /// <summary>
-        /// async void: an exception from the API load is not returned to any caller and surfaces on
+        /// async void: CarregarAPIlistaOS reports a failed API load itself, so nothing surfaces on
         /// the UI thread.
         /// </summary>
         private async void FrmMonitorOS_K_Load(object sender, EventArgs e)
@@ -87,6 +87,7 @@ namespace Braritor.Formularios
                         formDetalhes.OSAdicionado += (novoOS) =>
                         {
                             bindingSourceOS.Add(novoOS);
+                            listaCompletaOS.Add(novoOS);
                             bindingSourceOS.MoveLast();
                             atualizalinha = false;
                         };
@@ -104,7 +105,11 @@ namespace Braritor.Formularios
                                     // binding source and replacing the selected row would lose the
                                     // original.
                                     if (atualizalinha)
+                                    {
                                         lista[selectedIndex] = orcamentoEditado;
+                                        // The filters rebuild the grid from the full list, so it gets the edit too.
+                                        listaCompletaOS[listaCompletaOS.IndexOf(os)] = orcamentoEditado;
+                                    }
 
                                     bindingSourceOS.ResetBindings(false);
                                 }
@@ -137,7 +142,16 @@ namespace Braritor.Formularios
             string query = $"api/ordemservico";
             // This fetches every order; period and status are applied locally afterwards, so
             // "Pesquisar" is a full reload.
-            var ordemserv = await ApiService.Client.GetFromJsonAsync<List<Dormeno.Shared.OrdemServico>>(query);
+            List<OrdemServico> ordemserv;
+            try
+            {
+                ordemserv = await ApiService.Client.GetFromJsonAsync<List<Dormeno.Shared.OrdemServico>>(query);
+            }
+            catch (HttpRequestException)
+            {
+                MessageBox.Show(Mensagens.ErroConexao, Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // 2. Cria a lista Sortable e joga na BindingSource (Fonte única)
             listaCompletaOS = new SortableBindingList<OrdemServico>(ordemserv ?? new List<OrdemServico>());

@@ -75,6 +75,7 @@ namespace Braritor.Formularios
                         frm.OrcamentoAdicionado += (novoOrcamento) =>
                         {
                             bindingSourceOrcamento.Add(novoOrcamento);
+                            listaCompletaOrcamento.Add(novoOrcamento);
                             bindingSourceOrcamento.MoveLast();
                             atualizalinha = false;
                         };
@@ -96,6 +97,8 @@ namespace Braritor.Formularios
                                     {
                                         // No ENTER/(DCLICK) pq atualiza as linhas com dados pontuais
                                         lista[idx] = orcamentoAtualizado;
+                                        // The filters rebuild the grid from the full list, so it gets the edit too.
+                                        listaCompletaOrcamento[listaCompletaOrcamento.IndexOf(objOrcamento)] = orcamentoAtualizado;
                                     }
                                     bindingSourceOrcamento.ResetBindings(false);
                                 }
@@ -129,9 +132,18 @@ namespace Braritor.Formularios
         {
             string endpoint = $"api/orcamento";
 
-            // GetFromJsonAsync throws on a failed HTTP status or bad JSON, and nothing here
-            // catches it, so a failed load escapes the async void event handler that started it.
-            List<Orcamento> documento = await ApiService.Client.GetFromJsonAsync<List<Orcamento>>(endpoint);
+            // A failed HTTP status or an unreachable service is reported here and leaves the grid
+            // as it was, so it does not escape the async void event handler that started the load.
+            List<Orcamento> documento;
+            try
+            {
+                documento = await ApiService.Client.GetFromJsonAsync<List<Orcamento>>(endpoint);
+            }
+            catch (HttpRequestException)
+            {
+                MessageBox.Show(Mensagens.ErroConexao, Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // A null response body becomes an empty list, so the grid, the totals and the "not
             // found" label still work when the service returns no content.
@@ -388,7 +400,7 @@ namespace Braritor.Formularios
         {
             // The report uses the grid layout together with _objListaOrcamento, so that field must
             // stay in step with the grid after every filter or edit.
-            var prevreport = new FrmPreVisualizacaoPDF(PdfGridViewExporter.GerarPDF(grdOrcamento, lblgrd.Text, _objListaOrcamento), FuncoesDK.PreparaTituloRelatorio(lblgrd.Text));
+            using var prevreport = new FrmPreVisualizacaoPDF(PdfGridViewExporter.GerarPDF(grdOrcamento, lblgrd.Text, _objListaOrcamento), FuncoesDK.PreparaTituloRelatorio(lblgrd.Text));
             prevreport.ShowDialog();
         }
 

@@ -855,8 +855,8 @@ namespace Braritor.Formularios
         }
 
         /// <summary>
-        /// A set vCancelar always blocks closing. When vCallSalvar is set, closing depends on the
-        /// result of the save.
+        /// A set vCancelar always blocks closing. When vCallSalvar is set, the close waits for the
+        /// save and is done again only when the save succeeds.
         /// </summary>
         private async void FrmOrdemdeServico_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -867,7 +867,10 @@ namespace Braritor.Formularios
             }
             // Chama a validação central e grava os dados
             if (vCallSalvar)
-                e.Cancel = !await SalvarDados();
+            {
+                e.Cancel = true;
+                if (await SalvarDados()) { vCallSalvar = false; Close(); }
+            }
         }
 
         private void txtValorTT_TextChanged(object sender, EventArgs e)
@@ -910,7 +913,7 @@ namespace Braritor.Formularios
             try
             {
                 byte[] pdfBytes = await PdfGeneratorService.GerarPDF_Pedido_Orcam_EmBytes(this._pedidoAtual);
-                VALNOTRA.Formularios.FrmPreVisualizacaoPDF frmPreview = new VALNOTRA.Formularios.FrmPreVisualizacaoPDF(pdfBytes, VALNOTRA.Codigos.FuncoesDK.PreparaTituloRelatorio(lblTitulo.Text) + this.txtID.Text);
+                using VALNOTRA.Formularios.FrmPreVisualizacaoPDF frmPreview = new VALNOTRA.Formularios.FrmPreVisualizacaoPDF(pdfBytes, VALNOTRA.Codigos.FuncoesDK.PreparaTituloRelatorio(lblTitulo.Text) + this.txtID.Text);
                 frmPreview.ShowDialog();
 
             }
