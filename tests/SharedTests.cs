@@ -53,7 +53,8 @@ public class SharedTests
     [Fact]
     public void DisplayTexts_ComeFromMensagens()
     {
-        Assert.Equal(Mensagens.STATUS_PRODUCAO, new OrdemServico { status = "ABERTO" }.StatusExibicao);
+        Assert.Equal(Mensagens.STATUS_PRODUCAO, new OrdemServico { status = "PRODUCAO" }.StatusExibicao);
+        Assert.Equal("FINALIZADO", new OrdemServico { status = "FINALIZADO" }.StatusExibicao);
         Assert.False(string.IsNullOrEmpty(Mensagens.STATUS_PRODUCAO));
         var produto = new Produto { tipoproduto = "PRODUTO", unidade = "XYZ" };
         Assert.Equal(Mensagens.PRODUTO, produto.TipoProdutoExibicao);

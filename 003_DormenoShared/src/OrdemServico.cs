@@ -78,11 +78,11 @@ namespace Dormeno.Shared
         }
 
         /// <summary>
-        /// Always returns the same resource text whatever the value of status, and is never written
-        /// to the database.
+        /// The resource text STATUS_&lt;status&gt; when there is one, else the status itself; never
+        /// written to the database.
         /// </summary>
         [DapperIgnore]
-        public string StatusExibicao => Dormeno.Common.Mensagens.STATUS_PRODUCAO;
+        public string StatusExibicao => Dormeno.Common.Mensagens.ResourceManager.GetString("STATUS_" + status) ?? status;
 
         private string _equipamento;
         public string equipamento
