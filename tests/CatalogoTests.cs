@@ -58,7 +58,7 @@ public class CatalogoTests
             typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, linha) });
         });
         var produto = Ui.EsperarJanela<FrmProduto>();
-        Ui.Esperar(() => Ui.Controle<Control>(produto, "txtNomeProduto").Text != "");
+        Ui.Esperar(() => Ui.Controle<Control>(produto, "lblNomeProduto").Text != "");
         Ui.Executar(() => Ui.Controle<Control>(produto, "txtdescricao_catalogo").Text = "Brigadeiro belga com granulado.");
         int antes = Ui.TotalMensagens;
         LoginTests.Clicar(produto, "cmdGravar");

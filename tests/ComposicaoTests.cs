@@ -141,6 +141,8 @@ public class ComposicaoTests
         var pagina = new Bitmap(400, 200);
         Ui.Executar(() =>
         {
+            // A name longer than three lines: the word that does not fit goes on a fourth line.
+            Ui.Controle<Control>(f, "txtNomeProduto").Text = string.Join(" ", Enumerable.Repeat("BOLO", 30));
             using var g = Graphics.FromImage(pagina);
             g.Clear(Color.White);
             var area = new Rectangle(0, 0, 400, 200);
@@ -151,6 +153,20 @@ public class ComposicaoTests
             for (int y = 0; y < pagina.Height && !desenhou; y += 2)
                 desenhou = pagina.GetPixel(x, y).GetBrightness() < 0.5f;
         Assert.True(desenhou);
+        // The lines of ink from the top: code, nickname, then the name's four lines.
+        var linhas = new List<int>();
+        bool naLinha = false;
+        for (int y = 0; y < pagina.Height; y++)
+        {
+            int direita = -1;
+            for (int x = 0; x < pagina.Width; x++)
+                if (pagina.GetPixel(x, y).GetBrightness() < 0.5f) direita = x;
+            if (direita >= 0 && !naLinha) linhas.Add(direita);
+            else if (direita >= 0) linhas[linhas.Count - 1] = Math.Max(linhas[linhas.Count - 1], direita);
+            naLinha = direita >= 0;
+        }
+        Assert.Equal(6, linhas.Count);
+        Assert.True(linhas[5] < linhas[4] / 2);
         Ui.Executar(() => f.Dispose());
     }
 

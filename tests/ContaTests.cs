@@ -86,6 +86,7 @@ public class ContaTests
         LoginTests.Clicar(redefinir, "cmdRedefinirSenha");
         Assert.Equal(Mensagens.ErroTokenExpiradoOuInvalido, Ui.EsperarMensagem(n));
         Assert.False(Ui.Executar(() => redefinir.IsDisposed));
+        Assert.StartsWith(Mensagens.PrefixoOcorreuErro, Ui.SemServidor(() => Ui.Controle<Button>(redefinir, "cmdRedefinirSenha").PerformClick()));
         Ui.Executar(() => redefinir.Close());
     }
 
@@ -102,7 +103,7 @@ public class ContaTests
         return string.Concat(d);
     }
 
-    private static string Cadastrar(string email, string cpf, string senha)
+    private static string Cadastrar(string email, string cpf, string senha, bool semServidor = false)
     {
         var f = Ui.Executar(() => { var c = new FrmCadastrarNovoUser(true); c.Show(); return c; });
         Ui.Esperar(() => Ui.Controle<ComboBox>(f, "cmbPais").Items.Count > 0);
@@ -119,8 +120,11 @@ public class ContaTests
         });
         Assert.Equal(1, Ui.Executar(() => Ui.Controle<ComboBox>(f, "cmbUnidadeMedida").SelectedValue));
         int antes = Ui.TotalMensagens;
-        LoginTests.Clicar(f, "cmdGravar");
+        if (semServidor) Ui.SemServidor(() => Ui.Controle<Button>(f, "cmdGravar").PerformClick());
+        else LoginTests.Clicar(f, "cmdGravar");
         string mensagem = Ui.EsperarMensagem(antes);
+        // After a failed connection the user can save again.
+        if (semServidor) Assert.True(Ui.Executar(() => Ui.Controle<Button>(f, "cmdGravar").Enabled));
         Ui.Executar(() => f.Close());
         return mensagem;
     }
@@ -138,6 +142,7 @@ public class ContaTests
         Assert.Equal(Mensagens.ErroEmailEmUso, Cadastrar(email, NovoCpf(), "Carla#2025"));
         Assert.Equal(Mensagens.ErroCpfCnpjEmUso, Cadastrar("outra" + email, cpf, "Carla#2025"));
         Assert.Equal(Mensagens.MsgSenhaFacil, Cadastrar("outra" + email, NovoCpf(), "senha123"));
+        Assert.Equal(Mensagens.ErroConexao, Cadastrar("outra" + email, NovoCpf(), "Carla#2025", semServidor: true));
     }
 
     private static string Clicar(Form f, string botao)

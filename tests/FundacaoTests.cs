@@ -1,4 +1,6 @@
+using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Proj_Funcoes.Codigos;
 using VALNOTRA;
@@ -70,6 +72,50 @@ public class FundacaoTests
             TemaServico.AtualizarTema(Color.DarkGreen, Color.Gold);
             Assert.Equal(Color.DarkGreen.ToArgb(), f.Cabecalho.BackColor.ToArgb());
             Assert.Equal(Color.Gold.ToArgb(), f.Cabecalho.ForeColor.ToArgb());
+        });
+    }
+
+    [Fact]
+    public void FrmMapeamento_NullFieldsLoadBlankAndAFieldMapsBackWhateverTheCaseOfItsName()
+    {
+        Ui.Executar(() =>
+        {
+            using var f = new Form();
+            var diasUteis = new CheckBox { AccessibleName = "diasuteis", Checked = true };
+            var prazo = new NumericUpDown { AccessibleName = "prazoatend", Value = 5 };
+            var entrega = new DateTimePicker { AccessibleName = "dataentrega" };
+            var observacao = new TextBox { AccessibleName = "Observacao" };
+            f.Controls.AddRange(new Control[] { diasUteis, prazo, entrega, observacao });
+            FrmMapeamento.MapearObjetoParaControles(new Dormeno.Shared.Orcamento { observacao = "Sem glúten" }, f);
+            Assert.Equal((false, 0m, "Sem glúten"), (diasUteis.Checked, prazo.Value, observacao.Text));
+            observacao.Text = "Com açúcar";
+            Assert.Equal("Com açúcar", FrmMapeamento.MapearControlesParaObjeto<Dormeno.Shared.Orcamento>(f).observacao);
+        });
+    }
+
+    [Fact]
+    public void Boxes_ComoLabelTakesThePanelColourAndMasksKeepWhatWasSetBeforeCreation()
+    {
+        Ui.Executar(() =>
+        {
+            using var f = new Form();
+            var painel = new Panel { BackColor = Color.LightYellow };
+            var rotulo = new YS_TextBox();
+            var cep = new YS_cep { Text = "20090003" };
+            var cpf = new YS_CNPJ { F_J = "F" };
+            var placa = new YS_MaskedTextBox { Mask = "LLL-0000" };
+            painel.Controls.AddRange(new Control[] { rotulo, cep, cpf, placa });
+            rotulo.ComoLabel = true;
+            f.Controls.Add(painel);
+            f.Show();
+            Assert.Equal(Color.LightYellow.ToArgb(), rotulo.BackColor.ToArgb());
+            Assert.Equal("20090-003", cep.Text);
+            Assert.Equal(@"000\.000\.000-00", cpf.Mask);
+            // A complete entry with letter positions may leave the field.
+            placa.Text = "ABC1234";
+            var validar = new CancelEventArgs();
+            typeof(YS_MaskedTextBox).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(placa, new object[] { validar });
+            Assert.False(validar.Cancel);
         });
     }
 

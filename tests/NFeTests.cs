@@ -40,13 +40,27 @@ public class NFeTests
         LoginTests.Clicar(f, "cmdPesquisar");
         Assert.Subset(Linhas(f).Select(n => n.numnota).ToHashSet(), new HashSet<string> { "1001", "2044", "1035" });
         Assert.All(Linhas(f), n => Assert.True(n.dataentrada >= new DateTime(2026, 11, 1)));
+
+        // A period without notes empties the grid; assigning then has no row to take.
+        Ui.Executar(() =>
+        {
+            Ui.Controle<YS_Datas>(f, "txtDataInicial").Text = "01012020";
+            Ui.Controle<YS_Datas>(f, "txtDataFinal").Text = "31012020";
+        });
+        LoginTests.Clicar(f, "cmdPesquisar");
+        Assert.Empty(Linhas(f));
+        LoginTests.Clicar(f, "cmdAtribuirCliente");
         Ui.Executar(() => f.Dispose());
+
+        Assert.Equal(Dormeno.Common.Mensagens.ErroConexao, Ui.SemServidor(() => new FrmListaNFe(FrmListaNFe.ModoLocaliza.Seleciona).Show()));
+        Ui.Executar(() => Application.OpenForms.OfType<FrmListaNFe>().ToList().ForEach(l => l.Dispose()));
     }
 
     [Fact]
     public void SupplierList_ShowsOnlyItsNotesAndPicksOne()
     {
         var f = Abrir(Ui.Executar(() => new FrmListaNFe(4)));
+        Assert.All(Linhas(f), n => Assert.Equal(4, n.IDfornec));
         LoginTests.Clicar(f, "cmdPesquisar");
         Assert.Subset(Linhas(f).Select(n => n.numnota).ToHashSet(), new HashSet<string> { "1001", "1035" });
         Assert.All(Linhas(f), n => Assert.Equal(4, n.IDfornec));

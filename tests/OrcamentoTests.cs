@@ -72,7 +72,9 @@ public class OrcamentoTests
         Ui.Executar(() => Ui.Controle<Control>(orcamento, "txtObservacao").Text = observacao);
         LoginTests.Clicar(orcamento, "cmdGravar");
         Ui.Esperar(() => orcamento.OrcamentoCriadoComSucesso != null);
+        // The monitor disposes the form once it has taken the edited quote.
         Ui.Executar(() => orcamento.Close());
+        Ui.Esperar(() => orcamento.IsDisposed);
         LoginTests.Clicar(f, "cmdFiltroRemover");
         Assert.Equal(observacao, Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().Select(r => (Orcamento)r.DataBoundItem).Single(o => o.ID == 3).observacao));
 

@@ -37,7 +37,8 @@ public class ProdutoTests
     public static FrmProduto AbrirProduto(int id)
     {
         var f = Ui.Executar(() => { var p = new FrmProduto(id); p.Show(); return p; });
-        Ui.Esperar(() => id == 0 ? Ui.Controle<ComboBox>(f, "cmbNomeSecao").Items.Count > 0 : Ui.Controle<Control>(f, "txtNomeProduto").Text != "");
+        // The title label is filled once the product and its stock have loaded.
+        Ui.Esperar(() => id == 0 ? Ui.Controle<ComboBox>(f, "cmbNomeSecao").Items.Count > 0 : Ui.Controle<Control>(f, "lblNomeProduto").Text != "");
         return f;
     }
 

@@ -92,7 +92,9 @@ public class ServicoTests
         Ui.Executar(() => Ui.Controle<Control>(ordem, "txtpessoaContato").Text = contato);
         LoginTests.Clicar(ordem, "cmdGravar");
         Ui.Esperar(() => ordem.OSCriadoComSucesso != null);
+        // The monitor disposes the form once it has taken the edited order.
         Ui.Executar(() => ordem.Close());
+        Ui.Esperar(() => ordem.IsDisposed);
         LoginTests.Clicar(f, "cmdFiltroRemover");
         Assert.Equal(contato, Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().Select(r => (OrdemServico)r.DataBoundItem).Single(o => o.ID == 3).pessoacontato));
 

@@ -78,10 +78,11 @@ namespace VALNOTRA
                 if (rgb.Length == 3 &&
                     int.TryParse(rgb[0], out int r) &&
                     int.TryParse(rgb[1], out int g) &&
-                    int.TryParse(rgb[2], out int b))
+                    int.TryParse(rgb[2], out int b) &&
+                    r is >= 0 and <= 255 && g is >= 0 and <= 255 && b is >= 0 and <= 255)
                 {
-                    // FromArgb throws for components outside 0 to 255, such as "300, 0, 0"; that
-                    // exception is not caught here.
+                    // Components outside 0 to 255, such as "300, 0, 0", fall through to the HTML
+                    // parse, which then fails to the default.
                     return Color.FromArgb(r, g, b);
                 }
             }
@@ -197,9 +198,9 @@ namespace VALNOTRA
                 // value.
                 if (FuncoesDK.vLoginOK == true)
                 {
-                    // This overwrites the session language FazerLogin2 read from the current UI
-                    // culture; it is empty when no language was ever chosen.
-                    FuncoesDK.IdiomaSessao = Settings.Default.Language;
+                    // The language chosen in Settings wins over the UI culture FazerLogin2 read; when
+                    // none was ever chosen, that one stays.
+                    if (!string.IsNullOrEmpty(Settings.Default.Language)) FuncoesDK.IdiomaSessao = Settings.Default.Language;
 
                     // Carrega o State atual
                     CredenciaisConfig state = ConfiguracaoLocal.Carregar();
@@ -411,7 +412,7 @@ namespace VALNOTRA
 
         private void cmdEsqueciSenha_Click(object sender, EventArgs e)
         {
-            var frmEsqueci = new FrmEsqueciSenha();
+            using var frmEsqueci = new FrmEsqueciSenha();
             DialogResult novaSenha = frmEsqueci.ShowDialog();
         }
 

@@ -147,8 +147,8 @@ namespace VALNOTRA.Codigos
 
                 var value = prop.GetValue(objetoDeDados);
                 // Null becomes an empty string so the ToString calls below are always safe;
-                // controls fed by Convert then turn "" into false or 0, or throw for the date
-                // picker.
+                // the check boxes then show "" as false, the numeric boxes as 0, and the date
+                // picker keeps its date.
                 value ??= "";
 
                 switch (control)
@@ -198,7 +198,8 @@ namespace VALNOTRA.Codigos
                         break;
                     case YS_DataHora datasH:
                         if (string.IsNullOrEmpty(value.ToString())) continue;
-                        DateTime parsedDateH = Convert.ToDateTime(value);
+                        // Stored in UTC by the reverse mapping, shown in local time.
+                        DateTime parsedDateH = Convert.ToDateTime(value).ToLocalTime();
                         if (CultureInfo.CurrentCulture.Name == "en-US")
                             datasH.Text = parsedDateH.ToString("MMddyyyyhhmmtt", new CultureInfo("en-US"));
                         else
@@ -230,15 +231,15 @@ namespace VALNOTRA.Codigos
                         break;
 
                     case YS_ToggleButton check:
-                        check.Checked = Convert.ToBoolean(value);
+                        check.Checked = value is not "" && Convert.ToBoolean(value);
                         break;
 
                     case YS_CheckBox check:
-                        check.Checked = Convert.ToBoolean(value);
+                        check.Checked = value is not "" && Convert.ToBoolean(value);
                         break;
 
                     case YS_NumericUpDown num:
-                        num.Value = Convert.ToDecimal(value);
+                        num.Value = value is "" ? 0 : Convert.ToDecimal(value);
                         break;
 
                     case YS_ComboBox combo:
@@ -251,7 +252,7 @@ namespace VALNOTRA.Codigos
                         break;
 
                     case CheckBox cb:
-                        cb.Checked = Convert.ToBoolean(value);
+                        cb.Checked = value is not "" && Convert.ToBoolean(value);
                         break;
 
                     case ComboBox cmb:
@@ -259,10 +260,11 @@ namespace VALNOTRA.Codigos
                         break;
 
                     case NumericUpDown nud:
-                        nud.Value = Convert.ToDecimal(value);
+                        nud.Value = value is "" ? 0 : Convert.ToDecimal(value);
                         break;
 
                     case DateTimePicker dtp:
+                        if (value is "") continue;
                         dtp.Value = Convert.ToDateTime(value);
                         break;
                 }
@@ -287,9 +289,9 @@ namespace VALNOTRA.Codigos
         }
         private static void SetPropertyValue(object obj, string propName, object value)
         {
-            // Spaces in the accessible name are removed here, and the lookup is case-sensitive,
-            // unlike the reverse mapping, which ignores case.
-            var prop = obj.GetType().GetProperty(propName.Replace(" ", ""));
+            // Spaces in the accessible name are removed here, and the lookup ignores case, as the
+            // reverse mapping does.
+            var prop = obj.GetType().GetProperty(propName.Replace(" ", ""), BindingFlags.IgnoreCase | BindingFlags.Public | BindingFlags.Instance);
             if (prop != null && prop.CanWrite)
             {
                 try

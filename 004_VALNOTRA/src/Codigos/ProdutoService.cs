@@ -48,13 +48,12 @@ namespace VALNOTRA.Codigos
                     // shown earlier does not stay on screen.
                     if (produtoCompleto.imagem != null && produtoCompleto.imagem.Length > 0)
                     {
-                        // The stream is disposed as soon as the image is created from it. GDI+
-                        // generally needs the source stream of an Image to stay open, so keep that
-                        // in mind when changing this block.
+                        // Image.FromStream needs its stream to stay open for the image's
+                        // lifetime. Copying into a new Bitmap lets the MemoryStream be disposed here.
                         using (var ms = new MemoryStream(produtoCompleto.imagem))
                         {
                             if (pictureBox != null)
-                                pictureBox.Image = Image.FromStream(ms);
+                                pictureBox.Image = new Bitmap(Image.FromStream(ms));
                         }
                     }
                     else
@@ -64,10 +63,10 @@ namespace VALNOTRA.Codigos
                     }
 
                     var dummy = produtoCompleto.ID;
-                    var dummy2 = form.Name;               // Acessa a propriedade Name do formulário
+                    var dummy2 = form?.Name;               // Acessa a propriedade Name do formulário
                     // Copies the product's values onto the form's controls. This happens before
                     // the stock call, so the form is already filled even if that call throws.
-                    FrmMapeamento.MapearObjetoParaControles(produtoCompleto, form);
+                    if (form != null) FrmMapeamento.MapearObjetoParaControles(produtoCompleto, form);
 
                     if (bindingSourceComposicao != null)
                     {

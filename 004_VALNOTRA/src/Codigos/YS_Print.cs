@@ -46,6 +46,7 @@ namespace VALNOTRA.Codigos
             string[] words = nomeProd.Split(' ');
             string line = "";
             int lineCount = 0;
+            font.Dispose();
             font = new Font("Verdana", 10, System.Drawing.FontStyle.Regular);
             fontAltura = font.GetHeight(graph);
             
@@ -56,16 +57,17 @@ namespace VALNOTRA.Codigos
             {
                 string testLine = line.Length == 0 ? word ! : line + " " + word;
                 SizeF size = graph.MeasureString(testLine, font);
-                if ((size.Width) > maxWidth)
+                // A first word wider than the limit is not drawn on a line of its own first.
+                if ((size.Width) > maxWidth && line.Length > 0)
                 {
                     graph.DrawString(line, font, Brushes.Black, x, y);
                     y += fontAltura;
                     lineCount++;
-                    // After a break the leftover line is still drawn below, so the name can take
-                    // four lines.
-                    if (lineCount >= 3) break;
                     // A single word wider than the limit keeps its own line and is not broken.
                     line = word!;
+                    // After a break the word that did not fit is still drawn below, so the name
+                    // can take four lines.
+                    if (lineCount >= 3) break;
                 }
                 else
                 {
@@ -74,7 +76,7 @@ namespace VALNOTRA.Codigos
             }
             if (line.Length > 0)
                 graph.DrawString(line, font, Brushes.Black, x, y);
-
+            font.Dispose();
         }
     }
 }

@@ -87,10 +87,8 @@ namespace VALNOTRA.Controles
             base.OnCreateControl();
             if (CorPadrao) ForeColor = Codigos.Config.CorTexto;
             if (FontePadrao) Font = Codigos.Config.FontePadrao;
-            // Every created control starts as company type; an F_J set before creation is
-            // overwritten here.
-            F_J = "J";
-            Mask = @"00\.000\.000/0000-00";
+            // The mask follows the F_J set before creation, company type by default.
+            Mask = F_J == "J" ? @"00\.000\.000/0000-00" : @"000\.000\.000-00";
             // Text then keeps prompts and literals; the exact all-prompt strings below are treated
             // as an empty field.
             TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
@@ -200,9 +198,10 @@ namespace VALNOTRA.Controles
 
             int esperado = F_J == "J" ? 14 : 11;
 
-            // The error label is removed only once the box is empty or the stripped text has the
-            // expected length.
-            if (this.Text.Replace(".", "").Replace("/", "").Replace("-", "").Replace(" ", "") == string.Empty || this.Text.Replace(".", "").Replace("/", "").Replace("-", "").Replace(" ", "").Length == esperado)
+            // The error label is removed only once the box is empty or holds the expected number
+            // of digits; the prompts in Text do not count.
+            int digitos = Text.Count(char.IsDigit);
+            if (digitos == 0 || digitos == esperado)
             {
                 Codigos.FuncoesDK.RemoverLabel(this);
             }

@@ -125,9 +125,9 @@ namespace VALNOTRA.Controles
 					}
 				}
 
-				// Only digits are counted from the text, so a mask with letter positions compares
-				// letters to a digit total; for "(00) 0000-0000" a complete entry has 10 digits.
-				if (Text.Replace(" ", "").Count(char.IsDigit) != numeros)
+				// Letters and digits are counted from the text, as the mask counts both positions;
+				// for "(00) 0000-0000" a complete entry has 10 digits.
+				if (Text.Count(char.IsLetterOrDigit) != numeros)
 				{
 					FuncoesDK.CriarLabel(this, "Incompleto", "erro");
 					// Cancelling keeps focus in the field until the entry is complete or cleared,
@@ -161,9 +161,8 @@ namespace VALNOTRA.Controles
 				}
 			}
 
-			// Unlike the validation, this compares the whole text length without spaces, so
-			// literals still in Text count toward the total.
-			if (Text.Replace(" ", "").Length == numeros)
+			// As in the validation, only letters and digits count, not the literals in Text.
+			if (Text.Count(char.IsLetterOrDigit) == numeros)
 			{
 				FuncoesDK.RemoverLabel(this);
 			}

@@ -412,7 +412,7 @@ namespace VALNOTRA.Controles
 
 		private Color FindSolidBackColor(Control control)
 		{
-			Control current = control;
+			Control current = control.Parent;
 			while (current != null)
 			{
 				// Walks up the parents until a non-transparent background is found, falling back

@@ -12,7 +12,7 @@ namespace VALNOTRA.Controles
         {
 			base.OnPaint(e);
 			Graphics g = e.Graphics;
-			Pen pen = new Pen(Color.Black, 2);
+			using Pen pen = new Pen(Color.Black, 2);
 			Rectangle rect = new Rectangle(10, 10, 180, 180);
 			// Starting at 180 degrees and sweeping 180 draws the top half, left to right.
 			g.DrawArc(pen, rect, 180, 180);

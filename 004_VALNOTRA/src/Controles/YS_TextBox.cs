@@ -132,12 +132,12 @@ namespace VALNOTRA.Controles
         }
 
         /// <summary>
-        /// Starts with the control itself, so its own BackColor is returned whenever it is not
+        /// Starts with the control's parent, whose BackColor is returned whenever it is not
         /// Transparent. Falls back to SystemColors.Control only when every ancestor is Transparent.
         /// </summary>
         private Color FindSolidBackColor(Control control)
         {
-            Control current = control;
+            Control current = control.Parent;
 
             while (current != null)
             {

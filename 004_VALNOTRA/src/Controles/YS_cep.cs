@@ -92,7 +92,10 @@ namespace VALNOTRA.Controles
             // reach only controls created afterwards.
             if (CorPadrao) ForeColor = Codigos.Config.CorTexto;
             if (FontePadrao) Font = Codigos.Config.FontePadrao;
+            // A postal code set before the control was created is put back under the mask.
+            string texto = Text;
             ConfigurarMascara();
+            Text = texto;
             // Text then keeps prompts and literals, which is why the handlers below strip "-", " "
             // and "_" themselves.
             TextMaskFormat = MaskFormat.IncludePromptAndLiterals;

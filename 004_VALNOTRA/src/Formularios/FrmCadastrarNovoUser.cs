@@ -237,8 +237,19 @@ namespace VALNOTRA.Formularios
                 u.f_j = "F";   // valor padrão de segurança
             }
 
-            // 3) Enviar para API
-            var response = await ApiService.Client.PostAsJsonAsync(rota, u);
+            // 3) Enviar para API; a failed connection is reported and the button freed again
+            HttpResponseMessage response;
+            try
+            {
+                response = await ApiService.Client.PostAsJsonAsync(rota, u);
+            }
+            catch (Exception)
+            {
+                cmdGravar.Enabled = true;
+                lblStatus.Text = "";
+                MessageBox.Show(Mensagens.ErroConexao, Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             if (response.IsSuccessStatusCode)
             {
@@ -334,15 +345,14 @@ namespace VALNOTRA.Formularios
         #region BUTOES MOSTRA SENHA 1 e 2
         private void cmdExbibeSenha1_Click(object sender, EventArgs e)
         {
-            // Both eye buttons flip this one shared flag, so toggling one field and then the other
-            // can show the first field's icon out of step with the second field.
-            senhaVisivel = !senhaVisivel; // Alterna o estado da visibilidade
+            // Both eye buttons share this flag, so each takes it from its own field first.
+            senhaVisivel = txtSenha.UseSystemPasswordChar; // Alterna o estado da visibilidade
             ConfigurarVisibilidadeSenha(cmdExbibeSenha1, txtSenha);
         }
 
         private void cmdExbibeSenha2_Click(object sender, EventArgs e)
         {
-            senhaVisivel = !senhaVisivel; // Alterna o estado da visibilidade
+            senhaVisivel = txtSenha2.UseSystemPasswordChar; // Alterna o estado da visibilidade
             ConfigurarVisibilidadeSenha(cmdExbibeSenha2, txtSenha2);
         }
         #endregion

@@ -237,10 +237,11 @@ namespace VALNOTRA.Formularios
                 {
                     // Gera o Pdf das fichas selecionadas e mostra na tela.
                     byte[] pdfBytes = await GerarPDF_Catalogo_EmBytes(produtosSelecionados);
-                    FrmPreVisualizacaoPDF frm = new FrmPreVisualizacaoPDF(pdfBytes, Mensagens.TitCataoloArq);
+                    using FrmPreVisualizacaoPDF frm = new FrmPreVisualizacaoPDF(pdfBytes, Mensagens.TitCataoloArq);
                     frm.ShowDialog();
                 }
-                catch (InvalidOperationException ex) when (ex.Message.Contains("font"))
+                // The generator wraps every failure, so the font error is its inner exception.
+                catch (Exception ex) when (ex.InnerException is InvalidOperationException erroFonte && erroFonte.Message.Contains("font"))
                 {
                     // Captura erro de fonte e libera o botão para tentar
                     trataFonte = 1;
@@ -268,7 +269,7 @@ namespace VALNOTRA.Formularios
                         lblFonteSelecionadaLastPage.Text = $"{FonteLastPage_Nome}, {FonteLastPage_Tamanho}, {Mensagens.COR}: {Mensagens.PRETO}";
 
                         byte[] pdfBytes = await GerarPDF_Catalogo_EmBytes(produtosSelecionados);
-                        FrmPreVisualizacaoPDF frm = new FrmPreVisualizacaoPDF(pdfBytes, Mensagens.TitCataoloArq);
+                        using FrmPreVisualizacaoPDF frm = new FrmPreVisualizacaoPDF(pdfBytes, Mensagens.TitCataoloArq);
                         frm.ShowDialog();
                     }
                 }
@@ -1413,7 +1414,9 @@ namespace VALNOTRA.Formularios
         /// </summary>
         private void cmbMolduras_SelectedIndexChanged(object sender, EventArgs e)
         {
+            var previaAnterior = pictureBox.Image;
             pictureBox.Image = null;
+            previaAnterior?.Dispose();
             _molduraSelecionada = null;
 
             if (cmbMolduras.SelectedItem is MoldurasDTO dto)
@@ -1691,8 +1694,8 @@ namespace VALNOTRA.Formularios
                             pictureBox.Image.Dispose();
                         }
 
-                        // Carrega a nova imagem
-                        pictureBox.Image = System.Drawing.Image.FromStream(stream);
+                        // Carrega a nova imagem, copiada para não depender do stream
+                        pictureBox.Image = new Bitmap(System.Drawing.Image.FromStream(stream));
 
                         // Fecha o stream imediatamente após carregar
                         stream.Close();
@@ -1703,8 +1706,6 @@ namespace VALNOTRA.Formularios
 
         private void cmdExcluirImgCapa_Click(object sender, EventArgs e)
         {
-            pictureBoxPag1.Image = null;
-
             //Limpando imagem da PictureBox
             if (pictureBoxPag1.Image != null)
             {
@@ -1735,8 +1736,8 @@ namespace VALNOTRA.Formularios
                             pictureBoxPag1.Image.Dispose();
                         }
 
-                        // Carrega a nova imagem
-                        pictureBoxPag1.Image = System.Drawing.Image.FromStream(stream);
+                        // Carrega a nova imagem, copiada para não depender do stream
+                        pictureBoxPag1.Image = new Bitmap(System.Drawing.Image.FromStream(stream));
 
                         // Fecha o stream imediatamente após carregar
                         stream.Close();

@@ -46,9 +46,19 @@ public class FrmListaNFe : FrmBaseNew
         string aspMethod = "api/importanfe";
         List<NFe> lstnfe = new List<NFe>();
         // A null JSON body becomes an empty list, so the grid binds to zero rows instead of null.
-        lstnfe = await ApiService.Client.GetFromJsonAsync<List<NFe>>(aspMethod) ?? new();
+        // A failed load is reported and leaves the grid empty.
+        try
+        {
+            lstnfe = await ApiService.Client.GetFromJsonAsync<List<NFe>>(aspMethod) ?? new();
+        }
+        catch (HttpRequestException)
+        {
+            MessageBox.Show(Mensagens.ErroConexao, Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return;
+        }
         _lista = lstnfe;
-        SortableBindingList<NFe> listaSortavel = new SortableBindingList<NFe>(lstnfe);
+        // A nonzero IDfornec lists that supplier's notes only.
+        SortableBindingList<NFe> listaSortavel = new SortableBindingList<NFe>(lstnfe.Where(n => IDfornec == 0 || n.IDfornec == IDfornec).ToList());
         bindingSourceListaNFe.DataSource = listaSortavel;
 
     }
@@ -151,7 +161,8 @@ public class FrmListaNFe : FrmBaseNew
     private void cmdAtribuirCliente_Click(object sender, EventArgs e)
     {
         // The ID column is hidden but still bound, so the current row's key can be read from it by
-        // column name.
+        // column name. An empty grid has no current row.
+        if (grdNFe.CurrentCell == null) return;
         IDcad = Convert.ToUInt32(grdNFe.Rows[grdNFe.CurrentCell.RowIndex].Cells["ID"].Value.ToString());
     }
     private void cmdToExcel_Click(object sender, EventArgs e)

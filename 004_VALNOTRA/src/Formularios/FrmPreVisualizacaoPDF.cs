@@ -29,13 +29,15 @@ public class FrmPreVisualizacaoPDF : Form
     private int currentPage = 1;
     private int zoomPercent = 100;
     private string _prefixoNome;
+    private readonly Task _inicializacao;
+    private EventHandler<CoreWebView2NavigationCompletedEventArgs> _aoNavegar;
 
     public FrmPreVisualizacaoPDF(byte[] pdfBytes, string prefixoNome)
     {
         InitializeComponent();
         _pdfBytes = pdfBytes;
         LimparCachePdf();
-        InicializarWebView();
+        _inicializacao = InicializarWebView();
         _prefixoNome = prefixoNome;
     }
 
@@ -114,8 +116,9 @@ public class FrmPreVisualizacaoPDF : Form
         string uri = $"file:///{novoTemp.Replace("\\", "/")}#page={paginaSegura}&zoom={zoomSeguro}";
 
         // The previous temp file is removed only after a navigation succeeds, so the viewer is not
-        // left without a document if loading fails.
-        webView.CoreWebView2.NavigationCompleted += (sender, args) =>
+        // left without a document if loading fails. Only the handler of the latest call is kept.
+        webView.CoreWebView2.NavigationCompleted -= _aoNavegar;
+        _aoNavegar = (sender, args) =>
         {
             if (!args.IsSuccess)
                 return;
@@ -123,7 +126,7 @@ public class FrmPreVisualizacaoPDF : Form
             // Só deleta depois que a página carregou
             try
             {
-                if (_ultimoPdfTemp != null && File.Exists(_ultimoPdfTemp))
+                if (_ultimoPdfTemp != null && _ultimoPdfTemp != novoTemp && File.Exists(_ultimoPdfTemp))
                     File.Delete(_ultimoPdfTemp);
             }
             catch { }
@@ -132,6 +135,7 @@ public class FrmPreVisualizacaoPDF : Form
             _ultimoPdfTemp = novoTemp;
 
         };
+        webView.CoreWebView2.NavigationCompleted += _aoNavegar;
 
         webView.Source = new Uri(uri);
     }
@@ -145,7 +149,9 @@ public class FrmPreVisualizacaoPDF : Form
         btnFechar.Image = Resources.Sair_Novo;
         btnImprimir.Image = Resources.printing;
 
-        await webView.EnsureCoreWebView2Async();
+        // Waits for the initialization with the cache folder's environment that the constructor
+        // started, so the control is not initialized with the default one first.
+        await _inicializacao;
 
         // Configurar download automático
         webView.CoreWebView2.DownloadStarting += CoreWebView2_DownloadStarting;
@@ -205,6 +211,8 @@ public class FrmPreVisualizacaoPDF : Form
 
     private void btnProxima_Click(object? sender, EventArgs e)
     {
+        // Not past the document's last page.
+        if (currentPage >= PdfSharpCore.Pdf.IO.PdfReader.Open(new MemoryStream(_pdfBytes), PdfSharpCore.Pdf.IO.PdfDocumentOpenMode.Import).PageCount) return;
         currentPage++;
         MostrarPDF();
     }

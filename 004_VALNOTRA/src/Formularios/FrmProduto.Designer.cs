@@ -862,7 +862,7 @@ namespace VALNOTRA.Formularios
             // chqvendabloq
             // 
             resources.ApplyResources(this.chqvendabloq, "chqvendabloq");
-            this.chqvendabloq.CampoTable = "ehservico";
+            this.chqvendabloq.CampoTable = "vendabloq";
             this.chqvendabloq.Checked = true;
             this.chqvendabloq.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chqvendabloq.ForeColor = System.Drawing.Color.Black;

@@ -809,8 +809,7 @@ namespace VALNOTRA.Formularios
 
         /// <summary>
         /// FormClosing cannot wait for an async handler, so e.Cancel is read as soon as the first
-        /// await yields. Setting it after SalvarDados finishes may have no effect on whether the
-        /// form closes.
+        /// await yields: the close is cancelled first and done again once SalvarDados succeeds.
         /// </summary>
         private async void FrmProduto_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -824,7 +823,8 @@ namespace VALNOTRA.Formularios
             // A chamada SalvarDados() executa o salvamento
             if (vCallSalvar)
             {
-                e.Cancel = !(await SalvarDados());
+                e.Cancel = true;
+                if (await SalvarDados()) { vCallSalvar = false; Close(); }
             }
         }
 

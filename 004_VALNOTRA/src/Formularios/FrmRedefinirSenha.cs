@@ -107,7 +107,16 @@ namespace VALNOTRA.Formularios
             redefinesenha.ConfirmaSenha = senha2;
             redefinesenha.token = _token;
 
-            var response = await ApiService.Client.PutAsJsonAsync(endpoint, redefinesenha);
+            HttpResponseMessage response;
+            try
+            {
+                response = await ApiService.Client.PutAsJsonAsync(endpoint, redefinesenha);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(Dormeno.Common.Mensagens.PrefixoOcorreuErro + " " + ex.Message);
+                return;
+            }
 
             if (response.IsSuccessStatusCode)
             {
@@ -160,7 +169,8 @@ namespace VALNOTRA.Formularios
 
         private void cmdExibeSenha1_Click(object sender, EventArgs e)
         {
-            senhaVisivel = !senhaVisivel;
+            // Both eye buttons share the flag, so each takes it from its own field first.
+            senhaVisivel = txtSenha.UseSystemPasswordChar;
             ConfigurarVisibilidadeSenha(cmdExibeSenha1, txtSenha);
 
         }
@@ -181,7 +191,7 @@ namespace VALNOTRA.Formularios
 
         private void cmdExibeSenha2_Click(object sender, EventArgs e)
         {
-            senhaVisivel = !senhaVisivel;
+            senhaVisivel = txtSenha2.UseSystemPasswordChar;
             ConfigurarVisibilidadeSenha(cmdExibeSenha2, txtSenha2);
         }
 

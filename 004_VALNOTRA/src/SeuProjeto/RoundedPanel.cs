@@ -70,7 +70,7 @@ namespace SeuProjeto
             // high panel with radius 20 gets a 30 pixel box.
             r = Math.Min(r, Math.Min(bounds.Width, bounds.Height));
 
-            GraphicsPath path = new GraphicsPath();
+            using GraphicsPath path = new GraphicsPath();
 
             // Topo Esquerdo
             if (_roundTopLeft) path.AddArc(bounds.X, bounds.Y, r, r, 180, 90);

@@ -46,7 +46,7 @@ public class SQLtab
         
 		public static string sqlItensOS()
         {
-            return "SELECT ID,IDordemservico,IDproduto,quantidade,valorunitario,valorunitario_tabela, observacoes,data_sys,valord_des,valor_acresc,tipoacresc,tipodesc FROM itens_ordemservico ";
+            return "SELECT ID,IDordemservico,IDproduto,quantidade,valorunitario,valorunitario_tabela, observacoes,data_sys,valor_desc,valor_acresc,tipoacresc,tipodesc FROM itens_ordemservico ";
         }
 		
 		public static string sqlNFe()
@@ -181,10 +181,10 @@ public class SQLtab
 		
         public static string sqlEndereco(bool apenasAtivos = true)
         {
-            // Unlike SelectPessoa, this version has no IFNULL, so in MySQL a NULL number or street
-            // makes the whole endereco_display NULL. It also reads the client's address (c), not
-            // the row's own address (e), and needs @PaisISO bound by the caller.
-            string colEndereco = "IF(@PaisISO = 'USA', CONCAT(c.numero, ' ', c.endereco), CONCAT(c.endereco, ', ', c.numero)) AS endereco_display, ";
+            // As in SelectPessoa, IFNULL keeps a NULL number or street from making the whole
+            // endereco_display NULL. It reads the row's own address (e) and needs @PaisISO bound by
+            // the caller.
+            string colEndereco = "IF(@PaisISO = 'USA', CONCAT(IFNULL(e.numero, ''), ' ', IFNULL(e.endereco, '')), CONCAT(IFNULL(e.endereco, ''), ', ', IFNULL(e.numero, ''))) AS endereco_display, ";
             string sql = "SELECT e.ID," + colEndereco + " e.IDcliente,e.endereco,e.numero,e.complemento,e.bairro,e.cidade,e.cep,e.uf,e.pais, e.tipoendereco, e.nomecontato, e.telefonecontato, e.inativo FROM enderecos e INNER JOIN clientes c ON c.ID = e.IDcliente ";
             // When apenasAtivos is true, rows with inativo = 0 or NULL count as active. The WHERE
             // is appended last, so a caller adding conditions must use AND, or WHERE when
@@ -198,12 +198,12 @@ public class SQLtab
         public static string sqlUsuario(bool apenasAtivos = true)
         {
             // The table is qualified with the dormeno_cliente schema, so it reads from that database
-            // whatever the connection's default is. The apenasAtivos parameter does not change the
-            // text.
+            // whatever the connection's default is. With apenasAtivos, rows with inativo = 0 or
+            // NULL count as active, as in sqlEndereco.
             return @"SELECT 
                                 u.ID, u.nome, u.apelido, u.email, u.telefone, u.f_j, u.cnpj, u.criado_em, 
                                 u.inicio_assinatura, u.fim_assinatura, u.inativo, u.pais_ISO, u.sistema_medida, timezone_id  
-                             FROM dormeno_cliente.clientes u ";
+                             FROM dormeno_cliente.clientes u " + (apenasAtivos ? "WHERE (u.inativo = 0 OR u.inativo IS NULL)" : "");
         }
 
         public static string Proposta()
@@ -271,9 +271,9 @@ public class SQLtab
         public static string sqlMonitorItensreqMat()
         {
             // The setor subquery fails in MySQL with "Subquery returns more than 1 row" if a
-            // solicitante has more than one funcionarios row. The same applies to the nome
-            // subqueries when a client has several tipopessoa rows.
-            return "SELECT requisicao_material.data_cad AS data_cad,requisicao_material.user_cad, requisicao_material.ID AS CodigoRequisicao,itens_requisicao_material.ID,(SELECT apelido FROM clientes WHERE ID = itens_requisicao_material.IDsolicitante) AS solicitante,(SELECT nomesetor FROM setor WHERE ID = (SELECT IDsetor FROM funcionarios WHERE IDcliente = itens_requisicao_material.IDsolicitante)) AS setor_solic,itens_requisicao_material.prioridade,IF(itens_requisicao_material.data_necessidade IS NULL OR itens_requisicao_material.data_necessidade = '0000-00-00', '',DATE_FORMAT(itens_requisicao_material.data_necessidade, '%d/%m/%Y')) AS data_necessidade,itens_requisicao_material.IDproduto,itens_requisicao_material.quantidade,itens_requisicao_material.observacoes,itens_requisicao_material.nomeproduto,itens_requisicao_material.estoque_atual,(SELECT nome FROM clientes JOIN tipopessoa ON clientes.id = tipopessoa.idcliente WHERE clientes.id = itens_requisicao_material.IDcliente) AS nomeCliente, itens_requisicao_material.status,IF(itens_requisicao_material.data_compra IS NULL OR itens_requisicao_material.data_compra = '0000-00-00', '',DATE_FORMAT(itens_requisicao_material.data_compra, '%d/%m/%Y')) AS data_compra,IF(itens_requisicao_material.data_prev IS NULL OR itens_requisicao_material.data_prev = '0000-00-00', '',DATE_FORMAT(itens_requisicao_material.data_prev, '%d/%m/%Y')) AS data_prev,IF(itens_requisicao_material.data_recebimento IS NULL OR itens_requisicao_material.data_recebimento = '0000-00-00', '',DATE_FORMAT(itens_requisicao_material.data_recebimento, '%d/%m/%Y')) AS data_recebimento,itens_requisicao_material.IDsolicitante,itens_requisicao_material.IDfornecedor,itens_requisicao_material.IDcliente,(SELECT nome FROM clientes JOIN tipopessoa ON clientes.id = tipopessoa.idcliente WHERE clientes.id = itens_requisicao_material.IDfornecedor) AS nomeFornecedor FROM itens_requisicao_material LEFT JOIN requisicao_material  ON itens_requisicao_material.IDrequisao_material = requisicao_material.ID ";
+            // solicitante has more than one funcionarios row. The nome subqueries take one row
+            // when a client has several tipopessoa rows.
+            return "SELECT requisicao_material.data_cad AS data_cad,requisicao_material.user_cad, requisicao_material.ID AS CodigoRequisicao,itens_requisicao_material.ID,(SELECT apelido FROM clientes WHERE ID = itens_requisicao_material.IDsolicitante) AS solicitante,(SELECT nomesetor FROM setor WHERE ID = (SELECT IDsetor FROM funcionarios WHERE IDcliente = itens_requisicao_material.IDsolicitante)) AS setor_solic,itens_requisicao_material.prioridade,IF(itens_requisicao_material.data_necessidade IS NULL OR itens_requisicao_material.data_necessidade = '0000-00-00', '',DATE_FORMAT(itens_requisicao_material.data_necessidade, '%d/%m/%Y')) AS data_necessidade,itens_requisicao_material.IDproduto,itens_requisicao_material.quantidade,itens_requisicao_material.observacoes,itens_requisicao_material.nomeproduto,itens_requisicao_material.estoque_atual,(SELECT nome FROM clientes JOIN tipopessoa ON clientes.id = tipopessoa.idcliente WHERE clientes.id = itens_requisicao_material.IDcliente LIMIT 1) AS nomeCliente, itens_requisicao_material.status,IF(itens_requisicao_material.data_compra IS NULL OR itens_requisicao_material.data_compra = '0000-00-00', '',DATE_FORMAT(itens_requisicao_material.data_compra, '%d/%m/%Y')) AS data_compra,IF(itens_requisicao_material.data_prev IS NULL OR itens_requisicao_material.data_prev = '0000-00-00', '',DATE_FORMAT(itens_requisicao_material.data_prev, '%d/%m/%Y')) AS data_prev,IF(itens_requisicao_material.data_recebimento IS NULL OR itens_requisicao_material.data_recebimento = '0000-00-00', '',DATE_FORMAT(itens_requisicao_material.data_recebimento, '%d/%m/%Y')) AS data_recebimento,itens_requisicao_material.IDsolicitante,itens_requisicao_material.IDfornecedor,itens_requisicao_material.IDcliente,(SELECT nome FROM clientes JOIN tipopessoa ON clientes.id = tipopessoa.idcliente WHERE clientes.id = itens_requisicao_material.IDfornecedor LIMIT 1) AS nomeFornecedor FROM itens_requisicao_material LEFT JOIN requisicao_material  ON itens_requisicao_material.IDrequisao_material = requisicao_material.ID ";
         }
 		
         public static string sqlItensRequisaoMaterial()
