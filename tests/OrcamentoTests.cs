@@ -64,17 +64,8 @@ public class OrcamentoTests
         var grd = Ui.Executar(() => Ui.Controle<DataGridView>(f, "grdOrcamento"));
         Ui.Esperar(() => grd.Rows.Count >= 3);
         int linha = Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().First(r => ((Orcamento)r.DataBoundItem).ID == 3).Index);
-        Ui.Iniciar(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, linha) }));
-        var orcamento = Ui.EsperarJanela<FrmOrcamento>();
-        Ui.Esperar(() => Ui.Controle<Control>(orcamento, "txtNomeCliente").Text == "JOHN CARTER");
-        LoginTests.Clicar(orcamento, "cmdAlterar");
         string observacao = "Retirar às " + DateTime.Now.ToString("HH:mm:ss.fff");
-        Ui.Executar(() => Ui.Controle<Control>(orcamento, "txtObservacao").Text = observacao);
-        LoginTests.Clicar(orcamento, "cmdGravar");
-        Ui.Esperar(() => orcamento.OrcamentoCriadoComSucesso != null);
-        // The monitor disposes the form once it has taken the edited quote.
-        Ui.Executar(() => orcamento.Close());
-        Ui.Esperar(() => orcamento.IsDisposed);
+        ServicoTests.EditarPelaGrade<FrmOrcamento>(grd, linha, "JOHN CARTER", "txtObservacao", observacao, o => o.OrcamentoCriadoComSucesso != null);
         LoginTests.Clicar(f, "cmdFiltroRemover");
         Assert.Equal(observacao, Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().Select(r => (Orcamento)r.DataBoundItem).Single(o => o.ID == 3).observacao));
 

@@ -78,23 +78,31 @@ public class ServicoTests
         Ui.Executar(() => f.Dispose());
     }
 
+    /// <summary>
+    /// Opens the row's document by double-click, as a monitor does, changes a field in edit mode,
+    /// saves it and closes the form.
+    /// </summary>
+    public static void EditarPelaGrade<T>(DataGridView grd, int linha, string cliente, string campo, string valor, Func<T, bool> salvo) where T : Form
+    {
+        Ui.Iniciar(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, linha) }));
+        var janela = Ui.EsperarJanela<T>();
+        Ui.Esperar(() => Ui.Controle<Control>(janela, "txtNomeCliente").Text == cliente);
+        LoginTests.Clicar(janela, "cmdAlterar");
+        Ui.Executar(() => Ui.Controle<Control>(janela, campo).Text = valor);
+        LoginTests.Clicar(janela, "cmdGravar");
+        Ui.Esperar(() => salvo(janela));
+        // The monitor disposes the form once it has taken the edited document.
+        Ui.Executar(() => janela.Close());
+        Ui.Esperar(() => janela.IsDisposed);
+    }
+
     [Fact]
     public void Monitor_KeepsAnEditedOrderThroughTheFiltersAndReportsAFailedLoad()
     {
         var f = AbrirMonitor();
         var grd = Ui.Executar(() => Ui.Controle<DataGridView>(f, "grdOS"));
-        int linha = Ids(f).IndexOf(3);
-        Ui.Iniciar(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, linha) }));
-        var ordem = Ui.EsperarJanela<FrmOrdemdeServico>();
-        Ui.Esperar(() => Ui.Controle<Control>(ordem, "txtNomeCliente").Text == "JOHN CARTER");
-        LoginTests.Clicar(ordem, "cmdAlterar");
         string contato = "SR. " + DateTime.Now.Ticks;
-        Ui.Executar(() => Ui.Controle<Control>(ordem, "txtpessoaContato").Text = contato);
-        LoginTests.Clicar(ordem, "cmdGravar");
-        Ui.Esperar(() => ordem.OSCriadoComSucesso != null);
-        // The monitor disposes the form once it has taken the edited order.
-        Ui.Executar(() => ordem.Close());
-        Ui.Esperar(() => ordem.IsDisposed);
+        EditarPelaGrade<FrmOrdemdeServico>(grd, Ids(f).IndexOf(3), "JOHN CARTER", "txtpessoaContato", contato, o => o.OSCriadoComSucesso != null);
         LoginTests.Clicar(f, "cmdFiltroRemover");
         Assert.Equal(contato, Ui.Executar(() => grd.Rows.Cast<DataGridViewRow>().Select(r => (OrdemServico)r.DataBoundItem).Single(o => o.ID == 3).pessoacontato));
 
