@@ -62,10 +62,6 @@ namespace Braritor
         public Painel()
         {
             InitializeComponent();
-
-
-            Krypton.Navigator.KryptonNavigator nav = new();
-           
         }
 
         private void cmdSair_Click(object sender, EventArgs e)
@@ -158,8 +154,8 @@ namespace Braritor
 
         private void cmdCardex_Click(object sender, EventArgs e)
         {
-            using FrmCardex test = new FrmCardex(0);
-            test.ShowDialog();
+            using FrmCardex form = new FrmCardex(0);
+            form.ShowDialog();
         }
 
         private void cmdMonitorOS_Click(object sender, EventArgs e)
@@ -299,8 +295,8 @@ namespace Braritor
 
         private void cmdPainelUsuario_Click(object sender, EventArgs e)
         {
-            using FrmExibeCadastroUsuario test = new FrmExibeCadastroUsuario();
-            test.ShowDialog();
+            using FrmExibeCadastroUsuario form = new FrmExibeCadastroUsuario();
+            form.ShowDialog();
         }
 
         private void cmdCompras_Click(object sender, EventArgs e)
@@ -381,12 +377,12 @@ namespace Braritor
         }
 
 
-              /// <summary>
-              /// Compares against the saved Braritor setting, not the running culture. After
-              /// saving, the application restarts, then the process exits at once so this instance
-              /// runs no further code.
-              /// </summary>
-              private void MudarIdiomazz_ATUAL(string cultura)
+        /// <summary>
+        /// Compares against the saved Braritor setting, not the running culture. After saving,
+        /// the application restarts, then the process exits at once so this instance runs no
+        /// further code.
+        /// </summary>
+        private void MudarIdiomaReiniciando(string cultura)
         {
             if ((Braritor.Properties.Settings.Default.Language ?? "").Equals(cultura)) return;
 

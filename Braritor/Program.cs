@@ -45,7 +45,7 @@ namespace Braritor
             VerificarAtualizacao();
 
 
-            DialogResult loginResult = 0;
+            DialogResult loginResult = DialogResult.None;
 
 
 

@@ -94,8 +94,8 @@ namespace Braritor.Formularios
 
                         if (formDetalhes.ShowDialog(this) == DialogResult.OK)
                         {
-                            var orcamentoEditado = formDetalhes.OSCriadoComSucesso;
-                            if (orcamentoEditado != null)
+                            var osEditada = formDetalhes.OSCriadoComSucesso;
+                            if (osEditada != null)
                             {
                                 // Acessa a lista interna (ordenável/filtrada)
                                 if (bindingSourceOS.DataSource is IList<OrdemServico> lista)
@@ -106,9 +106,9 @@ namespace Braritor.Formularios
                                     // original.
                                     if (atualizalinha)
                                     {
-                                        lista[selectedIndex] = orcamentoEditado;
+                                        lista[selectedIndex] = osEditada;
                                         // The filters rebuild the grid from the full list, so it gets the edit too.
-                                        listaCompletaOS[listaCompletaOS.IndexOf(os)] = orcamentoEditado;
+                                        listaCompletaOS[listaCompletaOS.IndexOf(os)] = osEditada;
                                     }
 
                                     bindingSourceOS.ResetBindings(false);
@@ -264,10 +264,8 @@ namespace Braritor.Formularios
 
                 if (novoOS != null)
                 {
-                    int cad = novoOS.ID;
-
                     // Convert.ToUInt32 throws OverflowException for a negative ID.
-                    IDcad = Convert.ToUInt32(cad);
+                    IDcad = Convert.ToUInt32(novoOS.ID);
 
                     // Reload, then select by ID, because the new order's row position after
                     // filtering and sorting is not known beforehand.

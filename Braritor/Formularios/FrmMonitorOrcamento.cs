@@ -114,7 +114,7 @@ namespace Braritor.Formularios
                                 if (grdOrcamento.Rows.Count > idx)
                                 {
                                     grdOrcamento.Rows[idx].Selected = true;
-                                    grdOrcamento.CurrentCell = (DataGridViewCell)grdOrcamento.Rows[idx].Cells["ID"]; // ou qualquer célula da coluna
+                                    grdOrcamento.CurrentCell = grdOrcamento.Rows[idx].Cells["ID"]; // ou qualquer célula da coluna
                                 }
 
                                 FuncoesDK.SomaItensGrid(grdOrcamento, "valor_pedido", txtValorTT, txtItensTT);
@@ -264,8 +264,8 @@ namespace Braritor.Formularios
             if (listaCompletaOrcamento == null) return;
 
             // 1. Datas (try-parse nativo simples)
-            DateTime? dtIni = DateTime.TryParse(txtDataEntradaIni.Text, out DateTime pIni) ? pIni : (DateTime?)null;
-            DateTime? dtFim = DateTime.TryParse(txtDataEntradaFinal.Text, out DateTime pFim) ? pFim : (DateTime?)null;
+            DateTime? dtIni = DateTime.TryParse(txtDataEntradaIni.Text, out DateTime pIni) ? pIni : null;
+            DateTime? dtFim = DateTime.TryParse(txtDataEntradaFinal.Text, out DateTime pFim) ? pFim : null;
 
             // 2. Campo Data
             string campo_data = "";
@@ -315,11 +315,9 @@ namespace Braritor.Formularios
 
                     if (novoOrcamento != null)
                     {
-                        int idGerado = novoOrcamento.ID;
-
                         // Convert.ToUInt32 throws OverflowException for a negative ID, and nothing
                         // in this handler catches it.
-                        IDcad = Convert.ToUInt32(idGerado);
+                        IDcad = Convert.ToUInt32(novoOrcamento.ID);
 
                         // Recarrega a grid
                         await CarregarAPIlistaOrcamento();

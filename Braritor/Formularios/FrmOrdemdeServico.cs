@@ -181,15 +181,15 @@ namespace Braritor.Formularios
         /// </summary>
         private async void CarregaDadosCliente()
         {
-            decimal idCliente1 = txtIDcliente.MyDec;
+            decimal idCliente = txtIDcliente.MyDec;
             // Zero or a negative code means no customer, so the fields are left as they are.
-            if (idCliente1 <= 0)
+            if (idCliente <= 0)
                 return;
             try
             {
 
-                VALNOTRA.Codigos.ClienteService clb = new VALNOTRA.Codigos.ClienteService();
-                Dormeno.Shared.Cliente cliente = await clb.BuscarClientePorIdAsync(idCliente1);
+                VALNOTRA.Codigos.ClienteService clienteService = new VALNOTRA.Codigos.ClienteService();
+                Dormeno.Shared.Cliente cliente = await clienteService.BuscarClientePorIdAsync(idCliente);
 
                 if (cliente != null)
                 {
@@ -445,10 +445,9 @@ namespace Braritor.Formularios
             {
                 try
                 {
-                    Dormeno.Shared.OrdemServico obj = new Dormeno.Shared.OrdemServico();
                     string servicoConectado = "api/OrdemServico/porid/" + _osID;
 
-                    obj = await VALNOTRA.Codigos.ApiService.Client.GetFromJsonAsync<Dormeno.Shared.OrdemServico>(servicoConectado);
+                    Dormeno.Shared.OrdemServico obj = await VALNOTRA.Codigos.ApiService.Client.GetFromJsonAsync<Dormeno.Shared.OrdemServico>(servicoConectado);
                     if (obj != null)
                     {
                         _pedidoAtual = obj; // Mantém a referência
@@ -687,10 +686,10 @@ namespace Braritor.Formularios
                     {
                         if (ordemServicoGravado.IDcliente > 0)
                         {
-                            VALNOTRA.Codigos.ClienteService clbb = new ClienteService();
+                            VALNOTRA.Codigos.ClienteService clienteService = new ClienteService();
                             // Started without being awaited. A failure in it does not stop or undo
                             // the save.
-                            _ = clbb.InsereTipoPessoaAsync(0, ordemServicoGravado.IDcliente);
+                            _ = clienteService.InsereTipoPessoaAsync(0, ordemServicoGravado.IDcliente);
                         }
                         // Must run before txtID is updated below. Otherwise every save would look
                         // like an update and the event would never fire.

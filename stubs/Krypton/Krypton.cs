@@ -1,6 +1,5 @@
-// Stand-in for the Krypton toolkit (README): Painel creates a KryptonManager, fills its
-// ToolkitStrings from its resources and creates a KryptonNavigator. This one holds what it is
-// given and draws nothing.
+// Stand-in for the Krypton toolkit (README): Painel creates a KryptonManager and fills its
+// ToolkitStrings from its resources. This one holds what it is given and draws nothing.
 using System.ComponentModel;
 
 namespace Krypton.Toolkit
@@ -310,12 +309,5 @@ namespace Krypton.Toolkit
     {
         public string Dismiss { get; set; }
         public string DoNotShowAgain { get; set; }
-    }
-}
-
-namespace Krypton.Navigator
-{
-    public class KryptonNavigator : System.Windows.Forms.Control
-    {
     }
 }
