@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-namespace SeuProjeto
+namespace VALNOTRA.Controles
 {
     public class RoundedPanel : Panel
     {
