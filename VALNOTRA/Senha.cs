@@ -191,14 +191,14 @@ namespace VALNOTRA
                 }
 
                 lblStatus.Text = Mensagens.StatusRealizandoLogin;
-                await FazerLogin2();
+                await FazerLogin();
 
 
-                // FazerLogin2 reports success only through FuncoesDK.vLoginOK rather than a return
+                // FazerLogin reports success only through FuncoesDK.vLoginOK rather than a return
                 // value.
                 if (FuncoesDK.vLoginOK == true)
                 {
-                    // The language chosen in Settings wins over the UI culture FazerLogin2 read; when
+                    // The language chosen in Settings wins over the UI culture FazerLogin read; when
                     // none was ever chosen, that one stays.
                     if (!string.IsNullOrEmpty(Settings.Default.Language)) FuncoesDK.IdiomaSessao = Settings.Default.Language;
 
@@ -292,7 +292,7 @@ namespace VALNOTRA
         /// Posts the credentials and local time zone; on success it fills the session globals,
         /// regional culture, auth token and theme, and on any failure it clears the session.
         /// </summary>
-        private async Task FazerLogin2()
+        private async Task FazerLogin()
         {
             string usuario = txtUsuario.Text.SanitizeEmail()?.ToLower() ?? string.Empty;
             string senhaPura = txtSenha.Text;
@@ -413,7 +413,7 @@ namespace VALNOTRA
         private void cmdEsqueciSenha_Click(object sender, EventArgs e)
         {
             using var frmEsqueci = new FrmEsqueciSenha();
-            DialogResult novaSenha = frmEsqueci.ShowDialog();
+            frmEsqueci.ShowDialog();
         }
 
         private void CarregarCredencial()

@@ -23,8 +23,7 @@ namespace VALNOTRA.Codigos
                 if (response.IsSuccessStatusCode)
                 {
                     string responseData = await response.Content.ReadAsStringAsync();
-                    var resultado = JsonConvert.DeserializeObject<dynamic>(responseData);
-                    return resultado;
+                    return JsonConvert.DeserializeObject<dynamic>(responseData);
                 }
                 else
                 {

@@ -26,8 +26,7 @@ namespace VALNOTRA.Codigos
 
             if (response.IsSuccessStatusCode)
             {
-                var result = await response.Content.ReadFromJsonAsync<bool>();
-                return result;
+                return await response.Content.ReadFromJsonAsync<bool>();
                 
             }
             else

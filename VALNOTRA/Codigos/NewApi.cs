@@ -18,8 +18,7 @@ namespace VALNOTRA.Codigos
 
                 // Reading as object yields a JsonElement, not a typed model; callers must inspect
                 // it themselves.
-                var responseData = await response.Content.ReadFromJsonAsync<object>();
-                return responseData; // Retorna o JSON da API
+                return await response.Content.ReadFromJsonAsync<object>(); // Retorna o JSON da API
             }
             catch (HttpRequestException httpEx)
             {
@@ -35,8 +34,7 @@ namespace VALNOTRA.Codigos
                 var response = await _httpClient.GetAsync(url);
                 response.EnsureSuccessStatusCode();
 
-                var responseData = await response.Content.ReadFromJsonAsync<object>();
-                return responseData;
+                return await response.Content.ReadFromJsonAsync<object>();
             }
             catch (HttpRequestException httpEx)
             {

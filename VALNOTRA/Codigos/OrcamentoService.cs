@@ -23,8 +23,7 @@ namespace VALNOTRA.Codigos
 
                 if (response.IsSuccessStatusCode)
                 {
-                    var result = await response.Content.ReadFromJsonAsync<ConversaoResponse>();
-                    return result;
+                    return await response.Content.ReadFromJsonAsync<ConversaoResponse>();
                 }
 
                 var erroResult = await response.Content.ReadAsStringAsync();

@@ -62,8 +62,6 @@ namespace VALNOTRA.Codigos
                             pictureBox.Image = null;
                     }
 
-                    var dummy = produtoCompleto.ID;
-                    var dummy2 = form?.Name;               // Acessa a propriedade Name do formulário
                     // Copies the product's values onto the form's controls. This happens before
                     // the stock call, so the form is already filled even if that call throws.
                     if (form != null) FrmMapeamento.MapearObjetoParaControles(produtoCompleto, form);
@@ -206,9 +204,7 @@ namespace VALNOTRA.Codigos
 
             try
             {
-                var users = await ApiService.Client.GetFromJsonAsync<ListaProduto>(urlComparametros);
-
-                return users;
+                return await ApiService.Client.GetFromJsonAsync<ListaProduto>(urlComparametros);
             }
             catch (HttpRequestException ex) when (ex.StatusCode == System.Net.HttpStatusCode.NotFound)
             {

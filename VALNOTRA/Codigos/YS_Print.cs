@@ -22,7 +22,7 @@ namespace VALNOTRA.Codigos
 
             float maxWidth = 190;
 
-            Graphics graph = e.Graphics!;
+            Graphics graph = e.Graphics;
 
             string idProd;
             string nomeProd;
@@ -55,7 +55,7 @@ namespace VALNOTRA.Codigos
 
             foreach (var word in words)
             {
-                string testLine = line.Length == 0 ? word ! : line + " " + word;
+                string testLine = line.Length == 0 ? word : line + " " + word;
                 SizeF size = graph.MeasureString(testLine, font);
                 // A first word wider than the limit is not drawn on a line of its own first.
                 if ((size.Width) > maxWidth && line.Length > 0)
@@ -64,7 +64,7 @@ namespace VALNOTRA.Codigos
                     y += fontAltura;
                     lineCount++;
                     // A single word wider than the limit keeps its own line and is not broken.
-                    line = word!;
+                    line = word;
                     // After a break the word that did not fit is still drawn below, so the name
                     // can take four lines.
                     if (lineCount >= 3) break;

@@ -18,7 +18,7 @@ namespace VALNOTRA.Controles
 
         public YS_CNPJ()
         {
-            Enter += YS_CNPJ_Enter!;
+            Enter += YS_CNPJ_Enter;
         }
 
         private void YS_CNPJ_Enter(object sender, EventArgs e)

@@ -234,19 +234,19 @@ namespace VALNOTRA.Controles
 				// appending.
 				if (this.SelectedText == this.Text && char.IsDigit(e.KeyChar)) this.Text = "";
 
-				if (char.IsDigit(e.KeyChar) || e.KeyChar == 8)
+				if (char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back)
 				{
 					// Calculator-style entry: all digits are kept as one integer and shifted by
 					// CasaDecimais, so typing 1, 2, 3 with 2 decimals gives 0.01, 0.12, 1.23.
 					string apenasNumeros = ObterApenasNumeros(this.Text, PermitirNegativo);
-					if (e.KeyChar == 8)
+					if (e.KeyChar == (char)Keys.Back)
 					{
 						// Backspace drops the last digit; a lone "-" is not shortened further.
 						if (apenasNumeros.Length > 0 && apenasNumeros != "-") apenasNumeros = apenasNumeros.Substring(0, apenasNumeros.Length - 1);
 					}
 					else
 					{
-						apenasNumeros += (char)e.KeyChar;
+						apenasNumeros += e.KeyChar;
 					}
 
 					if (string.IsNullOrEmpty(apenasNumeros) || apenasNumeros == "-") apenasNumeros = "0";

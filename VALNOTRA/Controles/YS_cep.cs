@@ -156,7 +156,7 @@ namespace VALNOTRA.Controles
 
             int countPreenchido = digitos.Count(char.IsDigit);
             // Compares enum values: Brasil expects 8 digits, every other country 5.
-            int esperado = (int)Pais == (int)PaisAlvo.Brasil ? 8 : 5;
+            int esperado = Pais == PaisAlvo.Brasil ? 8 : 5;
 
             // Cancelling keeps focus in the box until the code is complete or cleared.
             if (countPreenchido != esperado && countPreenchido > 0)
@@ -175,7 +175,7 @@ namespace VALNOTRA.Controles
             base.OnKeyUp(e);
 
             string digitos = Text.Replace("-", "").Replace("_", "").Replace(" ", "");
-            int esperado = (int)Pais == (int)PaisAlvo.Brasil ? 8 : 5;
+            int esperado = Pais == PaisAlvo.Brasil ? 8 : 5;
 
             // The error label is removed only once the box is empty or exactly full; partial input
             // keeps it.
