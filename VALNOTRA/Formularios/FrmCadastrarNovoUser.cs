@@ -118,14 +118,12 @@ namespace VALNOTRA.Formularios
                 return;
             }
 
-            string S1, S2;
-
-            S1 = txtSenha.Text;
-            S2 = txtSenha2.Text;
+            string senha = txtSenha.Text;
+            string confirmacao = txtSenha2.Text;
 
             // Both fields are checked, so a short confirmation is reported as too short before any
             // mismatch message.
-            if (S1.Length < 6 || S2.Length < 6)
+            if (senha.Length < 6 || confirmacao.Length < 6)
             {
 
                 MessageBox.Show(
@@ -139,7 +137,7 @@ namespace VALNOTRA.Formularios
                 return;
             }
 
-            if (S1 != S2)
+            if (senha != confirmacao)
             {
                 MessageBox.Show(
                     Mensagens.MsgSenhaNaoCoincide,
@@ -155,7 +153,7 @@ namespace VALNOTRA.Formularios
 
             // Two strength gates: a password that SenhaMuitoFacil rejects, or one that
             // NiveldaSenha rates 0, gets the same message.
-            if (FuncoesDK.SenhaMuitoFacil(S1))
+            if (FuncoesDK.SenhaMuitoFacil(senha))
             {
                 MessageBox.Show(
                     Mensagens.MsgSenhaFacil,
@@ -171,7 +169,7 @@ namespace VALNOTRA.Formularios
 
             // Passing null as the label gets the level as a return value without writing to any
             // label.
-            int resultado = FuncoesDK.NiveldaSenha(S1, null);
+            int resultado = FuncoesDK.NiveldaSenha(senha, null);
 
             if (resultado == 0)
             {

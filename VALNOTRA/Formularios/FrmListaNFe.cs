@@ -44,7 +44,7 @@ public class FrmListaNFe : FrmBaseNew
     private async void CarregarAPIlistaNFe(int IDfornec)
     {
         string aspMethod = "api/importanfe";
-        List<NFe> lstnfe = new List<NFe>();
+        List<NFe> lstnfe;
         // A null JSON body becomes an empty list, so the grid binds to zero rows instead of null.
         // A failed load is reported and leaves the grid empty.
         try
@@ -104,7 +104,7 @@ public class FrmListaNFe : FrmBaseNew
         grdNFe.AutoGenerateColumns = false;
         // Both panels sit at the same location, so exactly one is shown: the supplier panel when a
         // supplier id was given, the search panel otherwise.
-        panelFornec.Visible = (idfornec != 0) ? true : false;
+        panelFornec.Visible = idfornec != 0;
         panelLocaliza.Visible = !panelFornec.Visible;
         CarregarAPIlistaNFe(idfornec);
         Cursor.Current = Cursors.Default;
